@@ -1,0 +1,14 @@
+using System;
+
+namespace jgnat.adalib {
+
+   [Serializable]
+   public class Acc {
+
+      /// <summary>
+      /// Left out of serialization, so a deserialized holder's all is null.
+      /// </summary>
+      [NonSerialized] public System.Object  all;
+
+   }
+}

@@ -1,0 +1,62 @@
+using System; using mgnat.adalib; namespace __AR_parse_tree {
+/// <summary>
+/// Empty records passed to the matching cleanup methods. They hold no state.
+/// </summary>
+[Serializable] public class check_parameter_number_class1 : Ada_AR { };
+[Serializable] public class emit_parameter_number_class2 : Ada_AR { };
+[Serializable] public class emit_parameter_string_class3 : Ada_AR { };
+[Serializable] public class length_of_class4 : Ada_AR { };
+[Serializable] public class assign_to_class5 : Ada_AR { };
+[Serializable] public class ms_assign_to_class6 : Ada_AR { };
+[Serializable] public class execute_class7 : Ada_AR { };
+[Serializable] public class execute_class8 : Ada_AR { };
+[Serializable] public class execute_class9 : Ada_AR { };
+[Serializable] public class execute_class10 : Ada_AR { };
+[Serializable] public class execute_class11 : Ada_AR { };
+[Serializable] public class execute_class12 : Ada_AR { };
+[Serializable] public class execute_class13 : Ada_AR { };
+[Serializable] public class execute_class14 : Ada_AR { };
+[Serializable] public class execute_class15 : Ada_AR { };
+[Serializable] public class execute_class16 : Ada_AR { };
+[Serializable] public class execute_class17 : Ada_AR { };
+[Serializable] public class execute_class18 : Ada_AR { };
+[Serializable] public class execute_class19 : Ada_AR { };
+[Serializable] public class execute_class20 : Ada_AR { };
+[Serializable] public class execute_class21 : Ada_AR { };
+[Serializable] public class execute_class22 : Ada_AR { };
+[Serializable] public class execute_class23 : Ada_AR { };
+[Serializable] public class execute_class24 : Ada_AR { };
+[Serializable] public class execute_class25 : Ada_AR { };
+[Serializable] public class get_string_class26 : Ada_AR { };
+[Serializable] public class execute_class27 : Ada_AR { };
+[Serializable] public class execute_class28 : Ada_AR { };
+[Serializable] public class get_string_class29 : Ada_AR { };
+[Serializable] public class emit_store_dotnetgraph_int_func_class30 : Ada_AR { };
+[Serializable] public class emit_code_class31 : Ada_AR { };
+[Serializable] public class emit_code_class32 : Ada_AR { };
+[Serializable] public class emit_code_class33 : Ada_AR { };
+[Serializable] public class emit_code_class34 : Ada_AR { };
+[Serializable] public class emit_code_class35 : Ada_AR { };
+[Serializable] public class emit_code_class36 : Ada_AR { };
+[Serializable] public class emit_code_class37 : Ada_AR { };
+[Serializable] public class emit_code_class38 : Ada_AR { };
+[Serializable] public class emit_code_class39 : Ada_AR { };
+[Serializable] public class emit_code_class40 : Ada_AR { };
+[Serializable] public class emit_length_of_class41 : Ada_AR { };
+[Serializable] public class emit_code_class42 : Ada_AR { };
+[Serializable] public class emit_code_class43 : Ada_AR { };
+[Serializable] public class emit_code_class44 : Ada_AR { };
+[Serializable] public class emit_code_class45 : Ada_AR { };
+[Serializable] public class emit_code_class46 : Ada_AR { };
+[Serializable] public class emit_code_class47 : Ada_AR { };
+[Serializable] public class emit_code_class48 : Ada_AR { };
+[Serializable] public class compile_pass1_class49 : Ada_AR { };
+[Serializable] public class compile_pass1_class50 : Ada_AR { };
+[Serializable] public class compile_pass1_class51 : Ada_AR { };
+[Serializable] public class compile_pass1_class52 : Ada_AR { };
+[Serializable] public class compile_pass1_class53 : Ada_AR { };
+[Serializable] public class compile_pass1_class54 : Ada_AR { };
+[Serializable] public class compile_pass1_class55 : Ada_AR { };
+[Serializable] public class compile_pass1_class56 : Ada_AR { };
+[Serializable] public class compile_pass1_class57 : Ada_AR { };
+}

@@ -1,0 +1,14 @@
+using System;
+namespace __AR_system.wid_char 
+{
+   /// <summary>
+   /// Has no fields, since this width routine keeps no shared locals.
+   /// </summary>
+   [Serializable()]
+   public class width_character_class: mgnat.adalib.Ada_AR
+   {
+      static width_character_class()
+      {
+      }
+   }
+}
