@@ -1,4 +1,4 @@
-namespace jgnat.adalib.standard
+namespace mgnat.adalib.standard
 {
     // Serializable lets instances travel with whole object graphs.
     [System.Serializable]

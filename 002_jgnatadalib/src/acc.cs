@@ -1,6 +1,6 @@
 using System;
 
-namespace jgnat.adalib {
+namespace mgnat.adalib {
 
    [Serializable]
    public class Acc {

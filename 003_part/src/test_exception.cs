@@ -4,6 +4,7 @@ public partial class test_exception {
    }
    public static void _elabb() {
    }
+   public static void Main(string[] args) => main(args);
    /// <summary>
    /// Entry point: argument and command globals must be set before adainit, which reads them while
    /// setting up globals.

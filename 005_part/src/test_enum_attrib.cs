@@ -80,6 +80,7 @@ public class test_enum_attrib {
   }
   public static void _clean (__AR_test_enum_attrib_class __AR_SL) {
   }
+  public static void Main (string[] args) => main (args);
   public static void main (string[] args) {
     mgnat.adalib.GNAT_libc.gnat_argv = args;
     mgnat.adalib.GNAT_libc.command_name = "test_enum_attrib";

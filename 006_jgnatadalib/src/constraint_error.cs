@@ -1,14 +1,11 @@
 using System;
-namespace jgnat.adalib {
+namespace mgnat.adalib {
 
 public class constraint_error : System.Exception {
 
       public constraint_error(){}
-      /// <summary>
-      /// The string is dropped, so Message returns the default text.
-      /// </summary>
-      public constraint_error(string s){}
+      public constraint_error(string s) : base(s){}
 
 } // constraint_error
 
-} // jgnat.adalib
+} // mgnat.adalib

@@ -1,4 +1,4 @@
-namespace jgnat.adalib
+namespace mgnat.adalib
 {
     public class Ada_AR
     {

@@ -1,5 +1,4 @@
 using ada;
-using GNAT;
 using mgnat;
 using mgnat.adalib;
 
@@ -25,6 +24,8 @@ public class hello {
     System.Console.WriteLine(GNAT_libc.to_string(text));
 
   }
+
+  public static void Main(string[] args) => main(args);
 
   public static void main(string[] args)
   {

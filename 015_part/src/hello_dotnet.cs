@@ -333,6 +333,7 @@ greeting = new System.Byte[] {
 first = 1;
 ada.text_io_pkg.put_line__2 (greeting, first, first + (System.Int32) 17);
 }
+public static void Main (System.String[] args) => main (args);
 /// <summary>
 /// The arguments and command name must be set before adainit, because the runtime globals are set
 /// up during that call. Output is only valid after adainit and before adafinal.

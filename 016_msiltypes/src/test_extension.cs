@@ -63,6 +63,9 @@ public class test_extension
 	{
 	}
 
+	[System.STAThread]
+	public static void Main(string[] args) => main(args);
+
 	/// <summary>
 	/// The arguments and command name must be stored before adainit so the runtime can see them
 	/// during elaboration.

@@ -81,6 +81,7 @@ public class program
       }
     }
   }
+  public static void Main(string[] args) => main(args);
   /// <summary>
   /// Arguments and command name must be set before adainit, which runs before any work.
   /// </summary>

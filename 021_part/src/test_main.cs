@@ -10,6 +10,7 @@ public class test_main
    {
       test_pkg_pkg.fred();
    }
+   public static void Main(string[] args) => main(args);
    public static void main(string[] args)
    {
       mgnat.adalib.GNAT_libc.gnat_argv = args;

@@ -91,6 +91,8 @@ public class test_procedure_access {
   public static void bob__clean (__AR_test_procedure_access.bob_class __AR_SL) {
   }
 
+  public static void Main (string[] args) => main (args);
+
   public static void main (string[] args) {
     // The arguments and command name must be set before adainit, because it passes the executable
     // name to the runtime globals.

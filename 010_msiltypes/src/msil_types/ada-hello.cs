@@ -1,4 +1,3 @@
-using GNAT;
 using mgnat;
 using mgnat.adalib;
 

@@ -1,0 +1,71 @@
+using System;
+
+namespace ada.exceptions {
+
+   /// <summary>
+   /// A saved exception: its message as an Ada string and the .NET exception that raises it again.
+   /// </summary>
+   [Serializable]
+   public class exception_occurrence {
+      public byte[] msg;
+      public int msg_length;
+      public object[] tracebacks;
+      public Exception machine_occurrence;
+   }
+}
+
+namespace ada {
+
+   public sealed class exceptions_pkg {
+
+      public static void _elabs() { }
+      public static void _elabb() { }
+
+      /// <summary>
+      /// The exception being handled, as the soft links last recorded it.
+      /// </summary>
+      public static object current_target_exception() {
+         return system.soft_links_pkg.get_current_excep().all;
+      }
+
+      /// <summary>
+      /// Keeps the exception the holder designates in target, message included.
+      /// </summary>
+      public static void save_occurrence(ada.exceptions.exception_occurrence target, mgnat.adalib.Acc source) {
+         Exception e = source.all as Exception;
+         target.machine_occurrence = e;
+         byte[] text = new byte[e == null ? 0 : e.Message.Length];
+         if (e != null) {
+            mgnat.adalib.GNAT_libc.getBytes(e.Message, 0, text.Length, text, 0);
+         }
+         if (target.msg == null || target.msg.Length < text.Length) {
+            target.msg = new byte[text.Length];
+         }
+         Array.Copy(text, target.msg, text.Length);
+         target.msg_length = text.Length;
+      }
+
+      public static void save_occurrence(mgnat.adalib.Acc target, object source) {
+         target.all = source;
+      }
+
+      public static void reraise_occurrence_no_defer(ada.exceptions.exception_occurrence x) {
+         if (x.machine_occurrence != null) {
+            mgnat.adalib.GNAT_libc.reraise_occurrence_no_defer(x.machine_occurrence);
+         }
+      }
+
+      /// <summary>
+      /// Raises a new exception of type id whose message is msg (first .. last).
+      /// </summary>
+      public static void raise_exception_always(Type id, byte[] msg, int first, int last) {
+         byte[] text = new byte[Math.Max(0, last - first + 1)];
+         Array.Copy(msg, 0, text, 0, text.Length);
+         string message = mgnat.adalib.GNAT_libc.to_string_with_null(text);
+         Exception e = id.GetConstructor(new[] { typeof(string) }) != null
+            ? (Exception) Activator.CreateInstance(id, message)
+            : (Exception) Activator.CreateInstance(id);
+         mgnat.adalib.GNAT_libc.reraise_occurrence_no_defer(e);
+      }
+   }
+}
