@@ -3,6 +3,9 @@ using System.Diagnostics;
 using System.IO;
 using Xunit;
 
+// The interpreter keeps its state in static fields, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// Each program started as README starts it, with its exact output and exit code.
 /// </summary>

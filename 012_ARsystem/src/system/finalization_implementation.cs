@@ -19,5 +19,21 @@ namespace system {
          obj.next = (system.finalization_root.root_controlled) l.all;
          l.all = obj;
       }
+
+      /// <summary>
+      /// Attaches a controlled object of any type to the list l designates.
+      /// </summary>
+      public static void deep_tag_attach(mgnat.adalib.Acc l, object obj, byte nb_link) {
+         attach_to_final_list(l, (system.finalization_root.root_controlled) obj, nb_link);
+      }
+
+      /// <summary>
+      /// Finalizes every object of the list, newest first.
+      /// </summary>
+      public static void finalize_list(system.finalization_root.root_controlled l) {
+         for (var obj = l; obj != null; obj = obj.next) {
+            obj.finalize();
+         }
+      }
    }
 }

@@ -22,3 +22,13 @@ namespace system {
       public static void _elabb() { }
    }
 }
+
+namespace system.finalization_root {
+
+   /// <summary>
+   /// A controlled object with no components of its own to finalize.
+   /// </summary>
+   [Serializable]
+   public class empty_root_controlled : root_controlled {
+   }
+}

@@ -21,4 +21,17 @@ namespace system {
          return r;
       }
    }
+
+   /// <summary>
+   /// Long_Long_Integer'Image, signed as Integer'Image is.
+   /// </summary>
+   public sealed class img_lli_pkg {
+
+      public static void _elabs() { }
+      public static void _elabb() { }
+
+      public static byte[] image_long_long_integer(long v) {
+         return img_int_pkg.image(v);
+      }
+   }
 }

@@ -39,4 +39,15 @@ namespace system {
          return string_ops_pkg.concat(s1, f1, l1, s2, f2, l2, s3, f3, l3);
       }
    }
+
+   public sealed class string_ops_concat_4_pkg {
+
+      public static void _elabs() { }
+      public static void _elabb() { }
+
+      public static byte[] str_concat_4(byte[] s1, int f1, int l1, byte[] s2, int f2, int l2, byte[] s3, int f3, int l3,
+         byte[] s4, int f4, int l4) {
+         return string_ops_pkg.concat(s1, f1, l1, s2, f2, l2, s3, f3, l3, s4, f4, l4);
+      }
+   }
 }

@@ -22,6 +22,10 @@ namespace system {
    public sealed class standard_library_pkg {
       public static void _elabs() { }
       public static void _elabb() { }
+
+      public static void abort_undefer_direct() {
+         soft_links_pkg.abort_undefer();
+      }
    }
 
    public sealed class storage_elements_pkg {
