@@ -10,8 +10,7 @@ public class Lexer
 {
     static Lexer()
     {
-        lexer_pkg._elabs();
-        lexer_pkg._elabb();
+        ada_interpreter_pkg.adainit();
     }
 
     public static void Start(string text)

@@ -10,7 +10,7 @@ public class Numbers
 {
     static Numbers()
     {
-        numbers_pkg._elabs();
+        ada_interpreter_pkg.adainit();
     }
 
     static value N(double v) => numbers_pkg.make_value__2(v);

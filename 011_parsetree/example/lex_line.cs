@@ -8,8 +8,7 @@ public class lex_line
 {
     public static int Main()
     {
-        lexer_pkg._elabs();
-        lexer_pkg._elabb();
+        ada_interpreter_pkg.adainit();
         string line = Console.ReadLine() ?? "";
         byte[] text = new byte[line.Length];
         GNAT_libc.getBytes(line, 0, line.Length, text, 0);

@@ -42,8 +42,7 @@ public sealed class raptor_files_pkg
                 return;
             }
             // The names are compared ignoring case. Asking again for the current input file raises
-            // status_error, and the message says "Output" even for input. A different name closes
-            // the current file first.
+            // status_error. A different name closes the current file first.
             if (input_is_redirected)
             {
                 if (filename == null) throw new constraint_error("raptor_files.adb:342");
@@ -51,11 +50,11 @@ public sealed class raptor_files_pkg
                 if (filename.ToLower() == current_input_name.ToLower())
                 {
                     Type id = (new ada.io_exceptions.status_error()).GetType();
-                    byte[] prefix = new byte[34];
-                    GNAT_libc.getBytes("Output was already redirected to: ", 0, 34, prefix, 0);
+                    byte[] prefix = new byte[33];
+                    GNAT_libc.getBytes("Input was already redirected to: ", 0, 33, prefix, 0);
                     byte[] name = new byte[filename.Length];
                     GNAT_libc.getBytes(filename, 0, name.Length, name, 0);
-                    byte[] message = system.string_ops_pkg.str_concat(prefix, 1, 34, name, 1, name.Length);
+                    byte[] message = system.string_ops_pkg.str_concat(prefix, 1, 33, name, 1, name.Length);
                     ada.exceptions_pkg.raise_exception_always(id, message, 1, message.Length);
                 }
                 stop_redirect_input();
@@ -504,18 +503,18 @@ public sealed class raptor_files_pkg
             GNAT_libc.getBytes("Output was already redirected to network.", 0, 41, message, 0);
             ada.exceptions_pkg.raise_exception_always(id, message, 1, 41);
         }
-        // Setting buffer_current past any valid buffer_last marks the receive buffer as empty. The
-        // first network_eof or get_line_network call then refills it from the socket.
+        // buffer_current one past buffer_last marks the receive buffer as empty. The first
+        // network_eof or get_line_network call then refills it from the socket.
         buffer_current = 512;
+        buffer_last = 511;
         if (use_tcp)
         {
-            // The second argument, 0, is passed as the socket type. For UDP, Connect only fixes
-            // the default peer.
-            current_socket = new Socket(AddressFamily.InterNetwork, 0, ProtocolType.Tcp);
+            // For UDP, Connect only fixes the default peer.
+            current_socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
         }
         else
         {
-            current_socket = new Socket(AddressFamily.InterNetwork, 0, ProtocolType.Udp);
+            current_socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
         }
         // host must be a numeric IP address. IPAddress.Parse does no name lookup.
         network_remote_Address = IPAddress.Parse(host);
@@ -595,7 +594,7 @@ public sealed class raptor_files_pkg
         // The buffer is refilled only when fewer than five unread bytes remain, the length of the
         // "EOF\r\n" marker. Reaching this with no unread bytes makes Receive block until the peer
         // sends something.
-        if (buffer_current > buffer_last - 5)
+        if (buffer_current > buffer_last - 4)
         {
             if (current_socket == null) throw new constraint_error("raptor_files.adb:52");
             int received = current_socket.Receive(mini_buffer);
@@ -632,14 +631,14 @@ public sealed class raptor_files_pkg
             }
             // New buffer_last is the kept count plus the received count, minus one. Example: 3
             // kept and 4 received gives indices 0..6, so buffer_last is 6.
-            int last = count + buffer_last - buffer_current;
+            int last = count + buffer_last - buffer_current + 1;
             if (last < 0) throw new constraint_error("raptor_files.adb:60");
             buffer_last = last;
             buffer_current = 0;
         }
         // After a refill that still leaves fewer than five bytes, the marker cannot be present, so
         // this returns false.
-        if (buffer_current > buffer_last - 5)
+        if (buffer_current > buffer_last - 4)
         {
             return false;
         }
@@ -793,9 +792,9 @@ public sealed class raptor_files_pkg
     }
 
     /// <summary>
-    /// Reads characters into item until end of line, end of file or a tab. A tab is consumed but
-    /// not stored, and the rest of that line stays unread. last ends as item__first - 1 when
-    /// nothing was read.
+    /// Reads characters into item until end of line or a tab. A tab is consumed but not stored,
+    /// and the rest of that line stays unread. last ends as item__first - 1 when nothing was read;
+    /// reading when the file has no line left raises end_error.
     /// </summary>
     public static void my_get_line(ada.text_io.text_afcb file, byte[] item, int item__first, int item__last, Int last)
     {
@@ -804,11 +803,6 @@ public sealed class raptor_files_pkg
         last.all = item__first - 1;
         while (true)
         {
-            if (ada.text_io_pkg.end_of_file(file))
-            {
-                break;
-            }
-
             if (ada.text_io_pkg.end_of_line(file))
             {
                 // The line terminator is skipped here so the next call starts on the following
@@ -862,25 +856,6 @@ public sealed class raptor_files_pkg
     }
 
     public static void writeln__clean(__AR_raptor_files.writeln_class2 __AR_SL)
-    {
-    }
-}
-
-public class __AR_raptor_files
-{
-    public class redirect_input_class3
-    {
-    }
-
-    public class redirect_output_class4
-    {
-    }
-
-    public class writeln_class2
-    {
-    }
-
-    public class write_class1
     {
     }
 }
