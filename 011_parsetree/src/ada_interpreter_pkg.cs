@@ -101,6 +101,8 @@ public sealed class ada_interpreter_pkg {
         raptor_files_pkg._elabb();
         ada_runtime_pkg._elabs();
         ada_runtime_pkg._elabb();
+        parse_tree_pkg._elabs();
+        parse_tree_pkg._elabb();
     }
 
     public static void _elabb() {

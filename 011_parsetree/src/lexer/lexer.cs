@@ -6,7 +6,7 @@ namespace lexer {
    /// A token: its kind (a position of token_type) and its 1-based start and finish in the text.
    /// </summary>
    [Serializable]
-   public class token {
+   public class token : system.stream_attributes.thin_pointer {
       public int kind;
       public int start;
       public int finish;

@@ -164,7 +164,7 @@ public override int _alignment() { return alignment(this); }
 /// </summary>
 public static void parseableSR( string_output  b, ada.streams.root_stream_type  s)
 {
-     output._parseableSR( b, s );
+     output.te( b, s );
      b.str = (lexer.token)(object)system.stream_attributes_pkg.i_as(s);
 }
 public override void parseableSR( ada.streams.root_stream_type  s) { parseableSR(this,s); }
@@ -172,7 +172,7 @@ public override void parseableSR( ada.streams.root_stream_type  s) { parseableSR
 #region parseableSW 
 public static void parseableSW ( string_output  b, ada.streams.root_stream_type  s )
 {
-     output._parseableSW( b, s );
+     output.tf( b, s );
      system.stream_attributes_pkg.w_as(s, (system.stream_attributes.thin_pointer)(object) b.str);
 }
 public override void parseableSW( ada.streams.root_stream_type  s) { parseableSW(this,s); }
@@ -200,7 +200,7 @@ public override void parseableSO( ada.streams.root_stream_type  s) { parseableSO
 /// </summary>
 public static bool  Oeq( string_output  b,  parseable y )
 {
-     return output._Oeq( b, (string_output)y ) &&  ((object)b.str == (object)((( string_output ) y ).str));
+     return output.tg( b, (string_output)y ) &&  ((object)b.str == (object)((( string_output ) y ).str));
 }
 public override bool Oeq( parseable y) { return Oeq(this,y); }
 #endregion 

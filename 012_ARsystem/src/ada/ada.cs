@@ -30,5 +30,11 @@ namespace ada.streams {
    /// </summary>
    [Serializable]
    public abstract class root_stream_type {
+      /// <summary>
+      /// Reads into item (first .. last); last_read gets the index of the last element read,
+      /// first - 1 at the end of the stream.
+      /// </summary>
+      public abstract void read(byte[] item, int first, int last, mgnat.adalib.Int last_read);
+      public abstract void write(byte[] item, int first, int last);
    }
 }

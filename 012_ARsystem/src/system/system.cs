@@ -42,10 +42,6 @@ namespace system {
       public static void _elabs() { }
    }
 
-   public sealed class stream_attributes_pkg {
-      public static void _elabs() { }
-      public static void _elabb() { }
-   }
 
    public sealed class file_control_block_pkg {
       public static void _elabs() { }
