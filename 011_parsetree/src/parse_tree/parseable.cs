@@ -183,7 +183,7 @@ namespace parse_tree
             return b;
         }
         public override void parseableSO(root_stream_type s) { parseableSW(s); }
-        public override bool Oeq(parseable y) { return fg(this, y) && GetType() == y.GetType() && left == ((expression)y).left; }
+        public override bool Oeq(parseable y) { return fg(this, y) && left == ((expression)y).left; }
         public override parseable _deep_clone() { return (parseable)MemberwiseClone(); }
         public override void _assign(parseable y) { left = ((expression)y).left; }
     }
