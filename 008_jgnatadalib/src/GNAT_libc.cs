@@ -12,10 +12,6 @@ namespace mgnat.adalib {
       public static string command_name;
       public static int __gnat_handler_installed;
 
-      static int main_priority, time_slice_value;
-      static byte wc_encoding, locking_policy, queuing_policy, task_dispatching_policy;
-      static byte[] restrictions;
-
       /// <summary>
       /// Copies characters begin .. end - 1 of s into dst from dst_begin, one byte each.
       /// </summary>
@@ -40,6 +36,13 @@ namespace mgnat.adalib {
          return latin_1(s, s.Length);
       }
 
+      /// <summary>
+      /// The text of the Ada string s (first .. last), whose element first is s[0].
+      /// </summary>
+      internal static string to_string_with_null(byte[] s, int first, int last) {
+         return latin_1(s, Math.Max(0, last - first + 1));
+      }
+
       static string latin_1(byte[] s, int length) {
          char[] c = new char[length];
          for (int i = 0; i < length; i++) {
@@ -51,13 +54,7 @@ namespace mgnat.adalib {
       public static void __gnat_set_globals(int main_priority, int time_slice_value, byte wc_encoding,
          byte locking_policy, byte queuing_policy, byte task_dispatching_policy, byte[] restrictions,
          int unreserve_all_interrupts, int exception_tracebacks, int zero_cost_exceptions) {
-         GNAT_libc.main_priority = main_priority;
-         GNAT_libc.time_slice_value = time_slice_value;
-         GNAT_libc.wc_encoding = wc_encoding;
-         GNAT_libc.locking_policy = locking_policy;
-         GNAT_libc.queuing_policy = queuing_policy;
-         GNAT_libc.task_dispatching_policy = task_dispatching_policy;
-         GNAT_libc.restrictions = restrictions;
+         // Tasking, locking and encoding policies have no effect on .NET, so nothing reads them.
       }
 
       /// <summary>

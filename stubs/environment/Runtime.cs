@@ -40,7 +40,7 @@ namespace raptor
             throw new parse_tree.runtime_error(name + " has not been given a value");
         }
 
-        static List<numbers.value> row(List<numbers.value> list, int index)
+        static List<numbers.value> padded(List<numbers.value> list, int index)
         {
             while (list.Count < index) list.Add(numbers_pkg.make_value__3(0));
             return list;
@@ -53,7 +53,7 @@ namespace raptor
         {
             if (index < 1) throw new parse_tree.runtime_error(index + " is not a valid array location");
             if (!(variables.TryGetValue(name, out object v) && v is List<numbers.value> list)) variables[name] = list = new List<numbers.value>();
-            row(list, index)[index - 1] = value;
+            padded(list, index)[index - 1] = value;
         }
 
         public static void set2DArrayElement(string name, int index1, int index2, numbers.value value)
@@ -61,21 +61,26 @@ namespace raptor
             if (index1 < 1 || index2 < 1) throw new parse_tree.runtime_error(index1 + ", " + index2 + " is not a valid array location");
             if (!(variables.TryGetValue(name, out object v) && v is List<List<numbers.value>> rows)) variables[name] = rows = new List<List<numbers.value>>();
             while (rows.Count < index1) rows.Add(new List<numbers.value>());
-            foreach (var r in rows) row(r, index2);
+            foreach (var r in rows) padded(r, index2);
             rows[index1 - 1][index2 - 1] = value;
+        }
+
+        static List<numbers.value> array(string name)
+        {
+            if (variables.TryGetValue(name, out object v) && v is List<numbers.value> list) return list;
+            throw new parse_tree.runtime_error(name + " is not an array");
         }
 
         public static numbers.value getArrayElement(string name, int index)
         {
-            if (!(variables.TryGetValue(name, out object v) && v is List<numbers.value> list)) throw new parse_tree.runtime_error(name + " is not an array");
+            List<numbers.value> list = array(name);
             if (index < 1 || index > list.Count) throw new parse_tree.runtime_error(name + "[" + index + "] does not exist: " + name + " has " + list.Count + " elements");
             return list[index - 1];
         }
 
         public static int getArraySize(string name)
         {
-            if (!(variables.TryGetValue(name, out object v) && v is List<numbers.value> list)) throw new parse_tree.runtime_error(name + " is not an array");
-            return list.Count;
+            return array(name).Count;
         }
 
         static bool holds(string name, Func<numbers.value, bool> kind)

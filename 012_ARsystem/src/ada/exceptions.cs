@@ -33,16 +33,13 @@ namespace ada {
       /// </summary>
       public static void save_occurrence(ada.exceptions.exception_occurrence target, mgnat.adalib.Acc source) {
          Exception e = source.all as Exception;
+         string message = e == null ? "" : e.Message;
          target.machine_occurrence = e;
-         byte[] text = new byte[e == null ? 0 : e.Message.Length];
-         if (e != null) {
-            mgnat.adalib.GNAT_libc.getBytes(e.Message, 0, text.Length, text, 0);
+         if (target.msg == null || target.msg.Length < message.Length) {
+            target.msg = new byte[message.Length];
          }
-         if (target.msg == null || target.msg.Length < text.Length) {
-            target.msg = new byte[text.Length];
-         }
-         Array.Copy(text, target.msg, text.Length);
-         target.msg_length = text.Length;
+         mgnat.adalib.GNAT_libc.getBytes(message, 0, message.Length, target.msg, 0);
+         target.msg_length = message.Length;
       }
 
       public static void save_occurrence(mgnat.adalib.Acc target, object source) {
@@ -59,9 +56,7 @@ namespace ada {
       /// Raises a new exception of type id whose message is msg (first .. last).
       /// </summary>
       public static void raise_exception_always(Type id, byte[] msg, int first, int last) {
-         byte[] text = new byte[Math.Max(0, last - first + 1)];
-         Array.Copy(msg, 0, text, 0, text.Length);
-         string message = mgnat.adalib.GNAT_libc.to_string_with_null(text);
+         string message = mgnat.adalib.GNAT_libc.to_string_with_null(msg, first, last);
          Exception e = id.GetConstructor(new[] { typeof(string) }) != null
             ? (Exception) Activator.CreateInstance(id, message)
             : (Exception) Activator.CreateInstance(id);

@@ -39,12 +39,6 @@ namespace ada {
       public static void _elabs() { }
       public static void _elabb() { }
 
-      static string text(byte[] item, int first, int last) {
-         byte[] t = new byte[Math.Max(0, last - first + 1)];
-         Array.Copy(item, 0, t, 0, t.Length);
-         return mgnat.adalib.GNAT_libc.to_string_with_null(t);
-      }
-
       static ada.text_io.text_afcb input(ada.text_io.text_afcb file) {
          if (file != null) return file;
          return standard_input ?? (standard_input = new ada.text_io.text_afcb { stream = Console.OpenStandardInput() });
@@ -53,9 +47,9 @@ namespace ada {
       static void open_file(mgnat.adalib.Acc file, byte[] name, int first, int last, FileMode mode, FileAccess access) {
          if (file.all != null) throw new ada.io_exceptions.status_error("a-textio.adb: file already open");
          try {
-            file.all = new ada.text_io.text_afcb { stream = new FileStream(text(name, first, last), mode, access, FileShare.ReadWrite) };
+            file.all = new ada.text_io.text_afcb { stream = new FileStream(mgnat.adalib.GNAT_libc.to_string_with_null(name, first, last), mode, access, FileShare.ReadWrite) };
          } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException) {
-            throw new ada.io_exceptions.name_error(text(name, first, last));
+            throw new ada.io_exceptions.name_error(mgnat.adalib.GNAT_libc.to_string_with_null(name, first, last));
          }
       }
 
@@ -82,7 +76,7 @@ namespace ada {
 
       public static void put__3(ada.text_io.text_afcb file, byte[] item, int first, int last) {
          if (file == null) {
-            Console.Out.Write(text(item, first, last));
+            Console.Out.Write(mgnat.adalib.GNAT_libc.to_string_with_null(item, first, last));
             Console.Out.Flush();
          } else {
             file.stream.Write(item, 0, Math.Max(0, last - first + 1));

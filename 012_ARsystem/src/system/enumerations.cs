@@ -47,7 +47,7 @@ namespace system {
       }
 
       static int value(byte[] names, int names_first, Func<int, int> index, int num, byte[] str, int first, int last) {
-         string s = mgnat.adalib.GNAT_libc.to_string_with_null(str).Substring(0, last - first + 1).Trim(' ');
+         string s = mgnat.adalib.GNAT_libc.to_string_with_null(str, first, last).Trim(' ');
          for (int pos = 0; pos <= num; pos++) {
             string name = mgnat.adalib.GNAT_libc.to_string_with_null(img_enum_pkg.image(pos, names, names_first, index));
             if (string.Equals(name, s, StringComparison.OrdinalIgnoreCase)) {

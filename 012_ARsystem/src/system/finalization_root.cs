@@ -13,6 +13,13 @@ namespace system.finalization_root {
       public virtual void adjust() { }
       public virtual void finalize() { }
    }
+
+   /// <summary>
+   /// A controlled object with no components of its own to finalize.
+   /// </summary>
+   [Serializable]
+   public class empty_root_controlled : root_controlled {
+   }
 }
 
 namespace system {
@@ -20,15 +27,5 @@ namespace system {
    public sealed class finalization_root_pkg {
       public static void _elabs() { }
       public static void _elabb() { }
-   }
-}
-
-namespace system.finalization_root {
-
-   /// <summary>
-   /// A controlled object with no components of its own to finalize.
-   /// </summary>
-   [Serializable]
-   public class empty_root_controlled : root_controlled {
    }
 }

@@ -43,7 +43,7 @@ namespace system {
       public static void _elabb() { }
 
       public static double value_real(byte[] str, int first, int last) {
-         string s = mgnat.adalib.GNAT_libc.to_string_with_null(str).Substring(0, Math.Max(0, last - first + 1)).Trim(' ');
+         string s = mgnat.adalib.GNAT_libc.to_string_with_null(str, first, last).Trim(' ');
          int p = 0;
          if (p < s.Length && (s[p] == '+' || s[p] == '-')) p++;
          string mantissa = numeral(s, ref p);
