@@ -96,6 +96,8 @@ public class CodeGeneration
         Assert.Equal(new[] { "Emit_Load_Static numbers_pkg one", "Emit_Load_Static numbers_pkg two_pi", "Emit_Method numbers_pkg arctan" },
             Emitted(() => parse_tree_pkg.emit_method_call_il(36, 1, gen)));
         Assert.Equal(new[] { "Emit_Load_Number 4" }, Emitted(() => parse_tree_pkg.emit_method_call_il(62, 0, gen)));
+        Assert.Equal(new[] { "Emit_Method dotnetgraphlibrary.dotnetgraph Display_Number" }, Emitted(() => parse_tree_pkg.emit_method_call_il(102, 3, gen)));
+        Assert.Equal(new[] { "Emit_Method dotnetgraphlibrary.dotnetgraph Display_Text" }, Emitted(() => parse_tree_pkg.emit_method_call_il(103, 3, gen)));
         Assert.Throws<mgnat.adalib.constraint_error>(() => parse_tree_pkg.emit_method_call_il(53, 1, gen));
         Assert.Throws<mgnat.adalib.constraint_error>(() => parse_tree_pkg.emit_method_call_il(28, 1, gen));
         Assert.Throws<mgnat.adalib.constraint_error>(() => parse_tree_pkg.emit_method_call_il(29, 1, null));

@@ -897,9 +897,8 @@ public static int compare(numbers.value l, numbers.value r) {
   if ((l.c > r.c))     return 1;
   return -1;
   case 1:
-  // Strings are ordered with string.Compare on the current culture, so the order need not follow
-  // code points.
-  return string.Compare(l.s, r.s);
+  // Strings are ordered by code point, like characters, whatever the machine's culture.
+  return string.CompareOrdinal(l.s, r.s);
   default:
   double v1;
   // Operands that count as integers are snapped to their truncated value before comparing. This

@@ -124,9 +124,7 @@ public sealed partial class parse_tree_pkg
                 emit_call_il_method(gen, "parse_tree.adb:1793", graph, "SetFontSize");
                 return;
             case 102:
-                // Codes 102 and 103 both map to Display_Text. Any difference between them depends
-                // on the arguments already on the stack.
-                emit_call_il_method(gen, "parse_tree.adb:1796", graph, "Display_Text");
+                emit_call_il_method(gen, "parse_tree.adb:1796", graph, "Display_Number");
                 return;
             case 103:
                 emit_call_il_method(gen, "parse_tree.adb:1799", graph, "Display_Text");

@@ -516,13 +516,23 @@ public sealed class raptor_files_pkg
         {
             current_socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
         }
-        // host must be a numeric IP address. IPAddress.Parse does no name lookup.
-        network_remote_Address = IPAddress.Parse(host);
-        network_remote_EndPoint = new IPEndPoint(network_remote_Address, port);
-        if (current_socket == null) throw new constraint_error("raptor_files.adb:161");
-        current_socket.Connect(network_remote_EndPoint);
+        try
+        {
+            // host must be a numeric IP address. IPAddress.Parse does no name lookup.
+            network_remote_Address = IPAddress.Parse(host);
+            network_remote_EndPoint = new IPEndPoint(network_remote_Address, port);
+            if (current_socket == null) throw new constraint_error("raptor_files.adb:161");
+            current_socket.Connect(network_remote_EndPoint);
+        }
+        catch (Exception)
+        {
+            // A bad address or a failed connection closes the new socket.
+            current_socket.Close();
+            current_socket = null;
+            throw;
+        }
         // The flag is set only after Connect succeeds, so a failed connection leaves no
-        // redirection active. current_socket still holds the unconnected socket.
+        // redirection active.
         network_is_redirected = true;
     }
 
