@@ -88,15 +88,19 @@ public class Plugins : IDisposable
     {
         Only("GetString.dll");
         var t = ParseTree.Tokens("GetString(A) DisplayAsString(B)");
+        var get = new plugin_func_expon { id = t[0], parameters = List(ParseTree.Var(t[2])) };
         numbers.value count = null;
         Answering(dialog =>
         {
             Find<TextBox>(dialog).Text = "HI";
             Find<Button>(dialog).PerformClick();
-        }, () => count = new plugin_func_expon { id = t[0], parameters = List(ParseTree.Var(t[2])) }.execute());
+        }, () => count = get.execute());
         Assert.Equal(2.0, count.v);
         Assert.Equal(72.0, raptor.Runtime.getArrayElement("a", 1).v);
         Assert.Equal(73.0, raptor.Runtime.getArrayElement("a", 2).v);
+        // Closed without Submit, as by the window manager's close key: nothing was entered.
+        Answering(dialog => dialog.Close(), () => count = get.execute());
+        Assert.Equal(0.0, count.v);
 
         int[] codes = { 72, 73, 10 };
         for (int i = 0; i < 3; i++) raptor.Runtime.setArrayElement("B", i + 1, numbers_pkg.make_value__3(codes[i]));

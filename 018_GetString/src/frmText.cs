@@ -18,7 +18,7 @@ namespace GetString
 		private System.Windows.Forms.Label lblText;
 		private System.Windows.Forms.TextBox txtDisplay;
 		private System.Windows.Forms.TextBox txtMessage;
-		public int[] s;
+		public int[] s = new int[0];
 		public string displayText;
 		
 		//use this constructor if you want to specify a type of window
@@ -206,8 +206,8 @@ namespace GetString
 			//save length of the array of integers built from user inputted string
 			int counter = gs.s.GetLength(0);
 			
-			// The control box is hidden, so Submit is the way out of this dialog, and Submit is
-			// what fills s.
+			// Only Submit fills s; closing the dialog otherwise leaves it empty.
+			gs.Dispose();
 			return counter;
 		}
 		
@@ -252,6 +252,7 @@ namespace GetString
 			Console.Write("\n{0}\n \n",crt.txtDisplay.Text);
 			
 			crt.ShowDialog();
+			crt.Dispose();
 			
 		}
 	}
