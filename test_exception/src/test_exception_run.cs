@@ -7,7 +7,7 @@ public partial class test_exception {
       try {
          byte[] message = new byte[25];
          GNAT_libc.getBytes("test_exception: raised it", 0, 25, message, 0);
-         ada.exceptions_pkg.raise_exception_always((new constraint_error()).GetType(), message, 1, 25);
+         ada.exceptions_pkg.raise_exception_always(typeof(constraint_error), message, 1, 25);
       } catch (System.Exception e) {
          system.soft_links_pkg.update_exception.Invoke(e);
          ada.exceptions.exception_occurrence occurrence = new ada.exceptions.exception_occurrence();

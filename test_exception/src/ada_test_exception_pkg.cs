@@ -101,9 +101,9 @@ public sealed class ada_test_exception_pkg {
    /// second call repeats every unit's setup.
    /// </summary>
    public static void adainit() {
-      // Guards compare against this true value, so "flag != Set_Globals_P" means the unit is not
+      // Guards compare against this true value, so "flag != elaborated" means the unit is not
       // yet prepared.
-      bool Set_Globals_P = true;
+      bool elaborated = true;
       bool ada_pkg_E = false;
       bool io_exceptions_E = false;
       bool interfaces_E = false;
@@ -132,20 +132,14 @@ public sealed class ada_test_exception_pkg {
       // The 52-byte buffer length must match the count passed to getBytes below.
       gnat_envp_internal = new byte[52];
       GNAT_libc.getBytes("nnvvnnnvnnnnnvvvvvvnnnvnvnnnnnnnnvvnnnnnnvvvnnnnvvnn" , 0 , 52 , gnat_envp_internal , 0);
-      byte[] local_array = gnat_envp_internal;
-      int local_len = gnat_envp_internal.Length;
-      int local_offset = 0;
-      // With offset 0 this copies the whole 52-byte buffer, so gnat_envp has the same length and
-      // contents.
-      int newLen = local_len-local_offset;
-      int srcOffset = local_offset;
-      gnat_envp = new byte[newLen];
-      Array.Copy(local_array, srcOffset, gnat_envp, 0, gnat_envp.Length);
+      // gnat_envp gets a copy of the whole 52-byte buffer.
+      gnat_envp = new byte[gnat_envp_internal.Length];
+      Array.Copy(gnat_envp_internal, 0, gnat_envp, 0, gnat_envp.Length);
       // Globals must be set before any unit setup runs, because units may read them.
       GNAT_libc.__gnat_set_globals (-1 , (-1) , (byte)'b' , (byte)' ' , (byte)' ' , (byte)' ' , gnat_envp , 0 , 0 , 0);
       // Installs the error handler only if none is installed, so repeated startup never installs
       // it twice.
-      if ((int)GNAT_libc.__gnat_handler_installed == 0) {
+      if (GNAT_libc.__gnat_handler_installed == 0) {
          GNAT_libc.__gnat_install_handler ();
       }
       // Spec-only units first: they have no body step, so one flag covers them.
@@ -157,149 +151,149 @@ public sealed class ada_test_exception_pkg {
          ada.io_exceptions_pkg._elabs ();
          io_exceptions_E = true;
       }
-      if (interfaces_E != Set_Globals_P) {
+      if (interfaces_E != elaborated) {
          interfaces_pkg._elabs ();
          interfaces_E = true;
       }
-      if (system_E != Set_Globals_P) {
+      if (system_E != elaborated) {
          system_pkg._elabs ();
          system_E = true;
       }
       // The exceptions spec is prepared here but its flag stays false until its body step further
       // down.
-      if (exceptions_E != Set_Globals_P) {
+      if (exceptions_E != elaborated) {
          ada.exceptions_pkg._elabs ();
       }
       // Like exceptions, tags sets its flag only after its body step, so the later guard still
       // fires.
-      if (tags_E != Set_Globals_P) {
+      if (tags_E != elaborated) {
          ada.tags_pkg._elabs ();
       }
-      if (streams_E != Set_Globals_P) {
+      if (streams_E != elaborated) {
          ada.streams_pkg._elabs ();
          streams_E = true;
       }
       // For units with a body, the spec and body steps share one flag, which is set only after the
       // body; both guards therefore pass in turn.
-      if (parameters_B != Set_Globals_P) {
+      if (parameters_B != elaborated) {
          system.parameters_pkg._elabs ();
       }
-      if (parameters_B != Set_Globals_P) {
+      if (parameters_B != elaborated) {
          system.parameters_pkg._elabb ();
          parameters_B = true;
       }
-      if (c_streams_B != Set_Globals_P) {
+      if (c_streams_B != elaborated) {
          interfaces.c_streams_pkg._elabs ();
       }
-      if (c_streams_B != Set_Globals_P) {
+      if (c_streams_B != elaborated) {
          interfaces.c_streams_pkg._elabb ();
          c_streams_B = true;
       }
-      if (secondary_stack_B != Set_Globals_P) {
+      if (secondary_stack_B != elaborated) {
          system.secondary_stack_pkg._elabs ();
       }
-      if (secondary_stack_B != Set_Globals_P) {
+      if (secondary_stack_B != elaborated) {
          system.secondary_stack_pkg._elabb ();
          secondary_stack_B = true;
       }
       // Standard_library's body waits until secondary_stack, storage_elements, stack_checking and
       // soft_links are ready; moving it earlier would run it against unprepared units.
-      if (standard_library_E != Set_Globals_P) {
+      if (standard_library_E != elaborated) {
          system.standard_library_pkg._elabs ();
       }
-      if (storage_elements_B != Set_Globals_P) {
+      if (storage_elements_B != elaborated) {
          system.storage_elements_pkg._elabs ();
       }
-      if (storage_elements_B != Set_Globals_P) {
+      if (storage_elements_B != elaborated) {
          system.storage_elements_pkg._elabb ();
          storage_elements_B = true;
       }
-      if (stack_checking_B != Set_Globals_P) {
+      if (stack_checking_B != elaborated) {
          system.stack_checking_pkg._elabs ();
       }
-      if (stack_checking_B != Set_Globals_P) {
+      if (stack_checking_B != elaborated) {
          system.stack_checking_pkg._elabb ();
          stack_checking_B = true;
       }
-      if (soft_links_B != Set_Globals_P) {
+      if (soft_links_B != elaborated) {
          system.soft_links_pkg._elabs ();
       }
-      if (soft_links_B != Set_Globals_P) {
+      if (soft_links_B != elaborated) {
          system.soft_links_pkg._elabb ();
          soft_links_B = true;
       }
-      if (standard_library_E != Set_Globals_P) {
+      if (standard_library_E != elaborated) {
          system.standard_library_pkg._elabb ();
          standard_library_E = true;
       }
       // The tags and exceptions bodies run only after soft_links and standard_library are
       // complete.
-      if (tags_E != Set_Globals_P) {
+      if (tags_E != elaborated) {
          ada.tags_pkg._elabb ();
          tags_E = true;
       }
-      if (exceptions_E != Set_Globals_P) {
+      if (exceptions_E != elaborated) {
          ada.exceptions_pkg._elabb ();
          exceptions_E = true;
       }
-      if (unsigned_types_E != Set_Globals_P) {
+      if (unsigned_types_E != elaborated) {
          system.unsigned_types_pkg._elabs ();
          unsigned_types_E = true;
       }
-      if (stream_attributes_B != Set_Globals_P) {
+      if (stream_attributes_B != elaborated) {
          system.stream_attributes_pkg._elabs ();
       }
-      if (stream_attributes_B != Set_Globals_P) {
+      if (stream_attributes_B != elaborated) {
          system.stream_attributes_pkg._elabb ();
          stream_attributes_B = true;
       }
       // Finalization units go root, implementation, finalization, then list_controller, each
       // depending on the one before it.
-      if (finalization_root_B != Set_Globals_P) {
+      if (finalization_root_B != elaborated) {
          system.finalization_root_pkg._elabs ();
       }
-      if (finalization_root_B != Set_Globals_P) {
+      if (finalization_root_B != elaborated) {
          system.finalization_root_pkg._elabb ();
          finalization_root_B = true;
       }
-      if (finalization_implementation_B != Set_Globals_P) {
+      if (finalization_implementation_B != elaborated) {
          system.finalization_implementation_pkg._elabs ();
       }
-      if (finalization_implementation_B != Set_Globals_P) {
+      if (finalization_implementation_B != elaborated) {
          system.finalization_implementation_pkg._elabb ();
          finalization_implementation_B = true;
       }
-      if (finalization_B != Set_Globals_P) {
+      if (finalization_B != elaborated) {
          ada.finalization_pkg._elabs ();
       }
-      if (finalization_B != Set_Globals_P) {
+      if (finalization_B != elaborated) {
          ada.finalization_pkg._elabb ();
          finalization_B = true;
       }
-      if (list_controller_B != Set_Globals_P) {
+      if (list_controller_B != elaborated) {
          ada.finalization.list_controller_pkg._elabs ();
       }
-      if (list_controller_B != Set_Globals_P) {
+      if (list_controller_B != elaborated) {
          ada.finalization.list_controller_pkg._elabb ();
          list_controller_B = true;
       }
-      if (file_control_block_E != Set_Globals_P) {
+      if (file_control_block_E != elaborated) {
          system.file_control_block_pkg._elabs ();
          file_control_block_E = true;
       }
       // File_io needs the file control block and the finalization units above, and text_io needs
       // file_io, so these two come last.
-      if (file_io_B != Set_Globals_P) {
+      if (file_io_B != elaborated) {
          system.file_io_pkg._elabs ();
       }
-      if (file_io_B != Set_Globals_P) {
+      if (file_io_B != elaborated) {
          system.file_io_pkg._elabb ();
          file_io_B = true;
       }
-      if (text_io_B != Set_Globals_P) {
+      if (text_io_B != elaborated) {
          ada.text_io_pkg._elabs ();
       }
-      if (text_io_B != Set_Globals_P) {
+      if (text_io_B != elaborated) {
          ada.text_io_pkg._elabb ();
          text_io_B = true;
       }
