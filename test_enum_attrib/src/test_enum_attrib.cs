@@ -14,50 +14,32 @@ public class test_enum_attrib {
       V_10_cs = new byte [12]
       ;
       GNAT_libc.getBytes ("REDGREENBLUE", 0, 12, V_10_cs, 0);
-      byte[] arrA = V_10_cs;
-      int lenA = V_10_cs.Length;
-      int first = 0;
-      int copyLen = lenA;
-      int startA = first;
-      byte[] result = new byte [copyLen];
-      _constr_result_builtin_package0_0_cs = result;
-      System.Array.Copy (arrA, startA, result, 0, _constr_result_builtin_package0_0_cs.Length);
+      _constr_result_builtin_package0_0_cs = new byte [V_10_cs.Length];
+      System.Array.Copy (V_10_cs, 0, _constr_result_builtin_package0_0_cs, 0, _constr_result_builtin_package0_0_cs.Length);
       byte[] V_16_cs;
       V_16_cs = _constr_result_builtin_package0_0_cs;
       byte[] V_17_cs;
       // Start of each name inside the name table, 1-based, with one extra entry closing the last
       // name. Name k runs from entry k to entry k+1 minus one, so 1..3, 4..8, 9..12.
-      byte[] arrB = new byte [4]
+      V_17_cs = new byte [4]
       {1, 4, 9, 13}
       ;
-      V_17_cs = arrB;
       int V_18 = 0;
       byte[] V_19_cs;
       // Position 0 takes bytes 1 to 3 of the table, which gives "RED".
       V_19_cs = system.img_enum_pkg . image_enumeration_8 (V_18, V_16_cs, 1, 12, V_17_cs);
-      int lenA2 = V_19_cs.Length;
-      int first2 = 1;
-      int last2 = lenA2;
-      ada.text_io_pkg . put_line__2 (V_19_cs, first2, last2);
-      byte[] arg1_cs;
-      arg1_cs = V_16_cs;
-      int arg2 = 1;
-      int arg3 = 12;
-      byte[] arg4_cs;
-      arg4_cs = V_17_cs;
-      // Highest position, since the four start entries mark out three names (0 to 2).
-      int arg5 = 2;
+      ada.text_io_pkg . put_line__2 (V_19_cs, 1, V_19_cs.Length);
       byte[] V_21_cs;
-      byte[] namePath = new byte [3];
-      GNAT_libc.getBytes ("red", 0, 3, namePath, 0);
-      V_21_cs = namePath;
-      // The result overwrites V_18 with the position whose name matches "red".
+      V_21_cs = new byte [3];
+      GNAT_libc.getBytes ("red", 0, 3, V_21_cs, 0);
+      // The result overwrites V_18 with the position whose name matches "red"; 2 is the highest
+      // position, since the four start entries mark out three names (0 to 2).
       V_18 = system.val_enum_pkg . value_enumeration_8 (
-        arg1_cs, 
-        arg2, 
-        arg3, 
-        arg4_cs, 
-        arg5, 
+        V_16_cs, 
+        1, 
+        12, 
+        V_17_cs, 
+        2, 
         V_21_cs, 
         1, 
         3);
