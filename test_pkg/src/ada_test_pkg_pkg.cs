@@ -68,7 +68,7 @@ public sealed class ada_test_pkg_pkg
 
         // Runtime globals must be set before any unit is elaborated, since later elaboration code
         // may read them.
-        mgnat.adalib.GNAT_libc.__gnat_set_globals(-1, -1, (byte)56, (byte)32, (byte)32, (byte)32, __gnat_default_options_t1308s,
+        mgnat.adalib.GNAT_libc.__gnat_set_globals(-1, -1, 56, 32, 32, 32, __gnat_default_options_t1308s,
             0, 0, 0);
 
         // Install the handler if not installed yet.
