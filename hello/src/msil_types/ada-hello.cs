@@ -75,7 +75,7 @@ public sealed class ada_hello_pkg {
     // Copies the 52-character flag string into the byte buffer handed to __gnat_set_globals, so
     // the length passed here must match the buffer size of 52.
     GNAT_libc.getBytes("nnvvnnnvnnnnnvvvvnnnnvvnnnnnnnnnnvnnnnnnnnnnnnnnvvnn", 0, 52, n_argv, 0);
-    GNAT_libc.__gnat_set_globals(-1, -1, unchecked((byte)'b'), unchecked((byte)' '), unchecked((byte)' '), unchecked((byte)' '), n_argv, 0, 0, 0);
+    GNAT_libc.__gnat_set_globals(-1, -1, (byte)'b', (byte)' ', (byte)' ', (byte)' ', n_argv, 0, 0, 0);
 
     // Installs the runtime signal handler only once; a second adainit call sees the flag already
     // set and skips it.
