@@ -49,13 +49,13 @@ public static numbers.value Oadd(numbers.value l, numbers.value r) {
   // Character plus number shifts the code point by the number truncated to an int, and the result
   // is still a character. For example, 'a' + 2 gives 'c'. The sum is built in long so that int
   // overflow raises constraint_error rather than wrapping.
-  var lv = ((long)((int)l.c)) + ((long)integer_of(r));
+  var lv = ((long)l.c) + ((long)integer_of(r));
   if ((lv < int.MinValue || lv > int.MaxValue)) throw new mgnat.adalib.constraint_error("numbers.adb:335");
-  return new numbers.value { v = 0.0, s = null, c = ((char)((int)lv)), kind = 2 };
+  return new numbers.value { v = 0.0, s = null, c = ((char)lv), kind = 2 };
  } else if (((l.kind == 0) && (r.kind == 2))) {
-  var rv = ((long)((int)r.c)) + ((long)integer_of(l));
+  var rv = ((long)r.c) + ((long)integer_of(l));
   if ((rv < int.MinValue || rv > int.MaxValue)) throw new mgnat.adalib.constraint_error("numbers.adb:338");
-  return new numbers.value { v = 0.0, s = null, c = ((char)((int)rv)), kind = 2 };
+  return new numbers.value { v = 0.0, s = null, c = ((char)rv), kind = 2 };
  } else if (((l.kind == 1) && (r.kind == 2))) {
   // A string joined with a character appends that one character. The order of operands is kept on
   // both sides.
@@ -94,15 +94,15 @@ public static numbers.value Osubtract__2(numbers.value l, numbers.value r) {
  if (((l.kind == 0) && (r.kind == 0))) {
   return new numbers.value { v = l.v - r.v, s = null, c = ' ', kind = 0 };
  } else if (((l.kind == 2) && (r.kind == 0))) {
-  var lv = ((long)((int)l.c)) - ((long)integer_of(r));
+  var lv = ((long)l.c) - ((long)integer_of(r));
   if ((lv < int.MinValue || lv > int.MaxValue)) throw new mgnat.adalib.constraint_error("numbers.adb:378");
-  return new numbers.value { v = 0.0, s = null, c = ((char)((int)lv)), kind = 2 };
+  return new numbers.value { v = 0.0, s = null, c = ((char)lv), kind = 2 };
  } else if (((l.kind == 0) && (r.kind == 2))) {
   // Number minus character takes the character's code point from the number. The result is a
   // character, the same as for character minus number.
-  var lv = ((long)integer_of(l)) - ((long)((int)r.c));
+  var lv = ((long)integer_of(l)) - ((long)r.c);
   if ((lv < int.MinValue || lv > int.MaxValue)) throw new mgnat.adalib.constraint_error("numbers.adb:381");
-  return new numbers.value { v = 0.0, s = null, c = ((char)((int)lv)), kind = 2 };
+  return new numbers.value { v = 0.0, s = null, c = ((char)lv), kind = 2 };
  } else if (((l.kind == 2) && (r.kind == 2))) {
   // Character minus character gives a number, the difference of the code points, and not a
   // character. For example, 'c' - 'a' is 2.
@@ -643,7 +643,7 @@ public static int integer_of(numbers.value x) {
   throw new ada.numerics.argument_error(x.s + " is not a number");
   default:
   // A character converts to its code point. This is what lets character arithmetic work.
-  return ((int)x.c);
+  return x.c;
   }
  } catch (Exception E) {
 system.soft_links_pkg.update_exception.Invoke(E);
