@@ -95,86 +95,86 @@ public ada_ada_simple_dll_pkg() {}
 /// </summary>
 public static void _elabs()
 {
-  ada_simple_dllB = unchecked((int)1830492659);
-  ada_simple_dllS = unchecked((int)1110872039);
-  system__standard_libraryB = unchecked((int)1305379859);
-  system__standard_libraryS = unchecked((int)-1233458481);
-  ada__exceptionsB = unchecked((int)-1965169276);
-  ada__exceptionsS = unchecked((int)-1209057764);
-  adaS = unchecked((int)-1609531261);
-  systemS = unchecked((int)-1679197585);
-  system__secondary_stackB = unchecked((int)-984309678);
-  system__secondary_stackS = unchecked((int)823467776);
-  system__soft_linksB = unchecked((int)-371878373);
-  system__soft_linksS = unchecked((int)1279477468);
-  system__parametersB = unchecked((int)-1984243852);
-  system__parametersS = unchecked((int)-1405796117);
-  system__stack_checkingB = unchecked((int)514414975);
-  system__stack_checkingS = unchecked((int)-1819406468);
-  system__storage_elementsB = unchecked((int)1657362882);
-  system__storage_elementsS = unchecked((int)1566018242);
-  interfacesS = unchecked((int)1854250406);
-  mssystS = unchecked((int)-970324808);
-  mssyst__stringS = unchecked((int)2051500018);
-  msil_typesS = unchecked((int)1852175357);
-  mssyst__objectS = unchecked((int)47630302);
-  ada__tagsB = unchecked((int)-468227144);
-  ada__tagsS = unchecked((int)-502614121);
-  mssyst__typecodeS = unchecked((int)469772589);
-  system__unsigned_typesS = unchecked((int)-1639690915);
-  mssyst__windowsS = unchecked((int)1487692988);
-  mssyst__windows__formsS = unchecked((int)2044668714);
-  mssyst__windows__forms__dialogresultS = unchecked((int)-644821691);
-  mssyst__windows__forms__labelS = unchecked((int)760785182);
-  mssyst__drawingS = unchecked((int)1041311754);
-  mssyst__drawing__contentalignmentS = unchecked((int)1666442364);
-  mssyst__drawing__rectangleS = unchecked((int)632428769);
-  mssyst__valuetypeS = unchecked((int)1897115341);
-  mssyst__drawing__sizeS = unchecked((int)-1450366501);
-  mssyst__windows__forms__borderstyleS = unchecked((int)-861621594);
-  mssyst__windows__forms__boundsspecifiedS = unchecked((int)-1303182785);
-  mssyst__windows__forms__controlS = unchecked((int)-273446474);
-  mssyst__componentmodelS = unchecked((int)1228372535);
-  mssyst__componentmodel__componentS = unchecked((int)-793913183);
-  mssyst__marshalbyrefobjectS = unchecked((int)-130634823);
-  mssyst__drawing__colorS = unchecked((int)86053490);
-  mssyst__drawing__knowncolorS = unchecked((int)2024242920);
-  mssyst__drawing__pointS = unchecked((int)1812173504);
-  mssyst__windows__forms__accessibleeventsS = unchecked((int)1616548441);
-  mssyst__windows__forms__accessibleroleS = unchecked((int)-1716493577);
-  mssyst__windows__forms__anchorstylesS = unchecked((int)1861224861);
-  mssyst__windows__forms__controlstylesS = unchecked((int)-599662473);
-  mssyst__windows__forms__dockstyleS = unchecked((int)1222082491);
-  mssyst__windows__forms__dragdropeffectsS = unchecked((int)2133624888);
-  mssyst__windows__forms__horizontalalignmentS = unchecked((int)-285561014);
-  mssyst__windows__forms__imemodeS = unchecked((int)886980136);
-  mssyst__windows__forms__keysS = unchecked((int)-29639762);
-  mssyst__windows__forms__leftrightalignmentS = unchecked((int)192261727);
-  mssyst__windows__forms__mousebuttonsS = unchecked((int)-927624709);
-  mssyst__windows__forms__righttoleftS = unchecked((int)770191326);
-  mssyst__windows__forms__flatstyleS = unchecked((int)1461250338);
-  mssyst__windows__forms__messageboxS = unchecked((int)-1551208735);
-  mssyst__windows__forms__messageboxbuttonsS = unchecked((int)-1519438825);
-  mssyst__windows__forms__messageboxdefaultbuttonS = unchecked((int)-230223811);
-  mssyst__windows__forms__messageboxiconS = unchecked((int)1988210114);
-  mssyst__windows__forms__messageboxoptionsS = unchecked((int)1343608688);
-  myformprojectS = unchecked((int)-569117319);
-  myformproject__mainformS = unchecked((int)1238122937);
-  mssyst__windows__forms__formS = unchecked((int)1849761798);
-  mssyst__drawing__sizefS = unchecked((int)1833935495);
-  mssyst__windows__forms__containercontrolS = unchecked((int)-838520390);
-  mssyst__windows__forms__scrollablecontrolS = unchecked((int)-1988083441);
-  mssyst__windows__forms__formborderstyleS = unchecked((int)-1954270378);
-  mssyst__windows__forms__formstartpositionS = unchecked((int)-1217514218);
-  mssyst__windows__forms__formwindowstateS = unchecked((int)-1563861998);
-  mssyst__windows__forms__mdilayoutS = unchecked((int)-1422197723);
-  mssyst__windows__forms__sizegripstyleS = unchecked((int)1989457617);
-  system__arith_64B = unchecked((int)988477870);
-  system__arith_64S = unchecked((int)1258851573);
-  gnatS = unchecked((int)1669392968);
-  gnat__exceptionsS = unchecked((int)-1265751671);
-  system__img_intB = unchecked((int)862841868);
-  system__img_intS = unchecked((int)701019526);
+  ada_simple_dllB = 1830492659;
+  ada_simple_dllS = 1110872039;
+  system__standard_libraryB = 1305379859;
+  system__standard_libraryS = -1233458481;
+  ada__exceptionsB = -1965169276;
+  ada__exceptionsS = -1209057764;
+  adaS = -1609531261;
+  systemS = -1679197585;
+  system__secondary_stackB = -984309678;
+  system__secondary_stackS = 823467776;
+  system__soft_linksB = -371878373;
+  system__soft_linksS = 1279477468;
+  system__parametersB = -1984243852;
+  system__parametersS = -1405796117;
+  system__stack_checkingB = 514414975;
+  system__stack_checkingS = -1819406468;
+  system__storage_elementsB = 1657362882;
+  system__storage_elementsS = 1566018242;
+  interfacesS = 1854250406;
+  mssystS = -970324808;
+  mssyst__stringS = 2051500018;
+  msil_typesS = 1852175357;
+  mssyst__objectS = 47630302;
+  ada__tagsB = -468227144;
+  ada__tagsS = -502614121;
+  mssyst__typecodeS = 469772589;
+  system__unsigned_typesS = -1639690915;
+  mssyst__windowsS = 1487692988;
+  mssyst__windows__formsS = 2044668714;
+  mssyst__windows__forms__dialogresultS = -644821691;
+  mssyst__windows__forms__labelS = 760785182;
+  mssyst__drawingS = 1041311754;
+  mssyst__drawing__contentalignmentS = 1666442364;
+  mssyst__drawing__rectangleS = 632428769;
+  mssyst__valuetypeS = 1897115341;
+  mssyst__drawing__sizeS = -1450366501;
+  mssyst__windows__forms__borderstyleS = -861621594;
+  mssyst__windows__forms__boundsspecifiedS = -1303182785;
+  mssyst__windows__forms__controlS = -273446474;
+  mssyst__componentmodelS = 1228372535;
+  mssyst__componentmodel__componentS = -793913183;
+  mssyst__marshalbyrefobjectS = -130634823;
+  mssyst__drawing__colorS = 86053490;
+  mssyst__drawing__knowncolorS = 2024242920;
+  mssyst__drawing__pointS = 1812173504;
+  mssyst__windows__forms__accessibleeventsS = 1616548441;
+  mssyst__windows__forms__accessibleroleS = -1716493577;
+  mssyst__windows__forms__anchorstylesS = 1861224861;
+  mssyst__windows__forms__controlstylesS = -599662473;
+  mssyst__windows__forms__dockstyleS = 1222082491;
+  mssyst__windows__forms__dragdropeffectsS = 2133624888;
+  mssyst__windows__forms__horizontalalignmentS = -285561014;
+  mssyst__windows__forms__imemodeS = 886980136;
+  mssyst__windows__forms__keysS = -29639762;
+  mssyst__windows__forms__leftrightalignmentS = 192261727;
+  mssyst__windows__forms__mousebuttonsS = -927624709;
+  mssyst__windows__forms__righttoleftS = 770191326;
+  mssyst__windows__forms__flatstyleS = 1461250338;
+  mssyst__windows__forms__messageboxS = -1551208735;
+  mssyst__windows__forms__messageboxbuttonsS = -1519438825;
+  mssyst__windows__forms__messageboxdefaultbuttonS = -230223811;
+  mssyst__windows__forms__messageboxiconS = 1988210114;
+  mssyst__windows__forms__messageboxoptionsS = 1343608688;
+  myformprojectS = -569117319;
+  myformproject__mainformS = 1238122937;
+  mssyst__windows__forms__formS = 1849761798;
+  mssyst__drawing__sizefS = 1833935495;
+  mssyst__windows__forms__containercontrolS = -838520390;
+  mssyst__windows__forms__scrollablecontrolS = -1988083441;
+  mssyst__windows__forms__formborderstyleS = -1954270378;
+  mssyst__windows__forms__formstartpositionS = -1217514218;
+  mssyst__windows__forms__formwindowstateS = -1563861998;
+  mssyst__windows__forms__mdilayoutS = -1422197723;
+  mssyst__windows__forms__sizegripstyleS = 1989457617;
+  system__arith_64B = 988477870;
+  system__arith_64S = 1258851573;
+  gnatS = 1669392968;
+  gnat__exceptionsS = -1265751671;
+  system__img_intB = 862841868;
+  system__img_intS = 701019526;
 }
 public static void adafinal()
 {
@@ -212,7 +212,7 @@ public static void adainit()
   // length 52 must match both the byte array size and the getBytes count, or the copy will not
   // fill the buffer exactly.
   mgnat.adalib.GNAT_libc.getBytes("nnvvnnnvnnnnnvvvvnnnnvvnnnnvnnnvnvnnnnnnnnvnnnnnvvnn", 0, 52, __gnat_initialize_binder_generated_s, 0);
-  mgnat.adalib.GNAT_libc.__gnat_set_globals(unchecked((int)-1), unchecked((int)-1), unchecked((byte)56), unchecked((byte)32), unchecked((byte)32), unchecked((byte)32), __gnat_initialize_binder_generated_s, 0, 0, 0);
+  mgnat.adalib.GNAT_libc.__gnat_set_globals(-1, -1, 56, 32, 32, 32, __gnat_initialize_binder_generated_s, 0, 0, 0);
   // Installs the runtime handler only once per process, so calling adainit a second time does not
   // install it again.
   if (mgnat.adalib.GNAT_libc.__gnat_handler_installed == 0)
@@ -463,7 +463,7 @@ public static void increment_count()
 {
   long incremented;
   incremented = count + 1L;
-  if (incremented < -2147483648L || incremented > 2147483647L) throw new mgnat.adalib.constraint_error("ada_simple_dll.adb:27");
+  if (incremented < int.MinValue || incremented > int.MaxValue) throw new mgnat.adalib.constraint_error("ada_simple_dll.adb:27");
   count = (int)incremented;
 }
 /// <summary>
@@ -497,7 +497,7 @@ public static void update_text(System.Windows.Forms.Label label)
     // Rejects a text whose size in bits (8 per byte) reaches 134217728, which is 16777216 bytes.
     // Those sizes throw storage_error before any copy is made. For textLength = 3 the product is
     // 24, far below the limit.
-    if (system.arith_64_pkg.multiply_with_ovflo_check(8L, (long)textLength) >= 134217728L) throw new mgnat.adalib.storage_error("ada_simple_dll.adb:40");
+    if (system.arith_64_pkg.multiply_with_ovflo_check(8L, textLength) >= 134217728L) throw new mgnat.adalib.storage_error("ada_simple_dll.adb:40");
     countCopy = new byte[countText.all.Length];
     Array.Copy(countText.all, 0, countCopy, 0, countCopy.Length);
     result = System.Windows.Forms.DialogResult.None;
@@ -536,7 +536,7 @@ public static void _elabb()
 {
   // Sets the counter's starting value during elaboration. Until adainit has run, count keeps the
   // default int value of 0.
-  count = unchecked((int)-11);
+  count = -11;
 }
 public static void update_text__clean(__AR_ada_simple_dll.update_text_class __AR_SL)
 {
