@@ -37,7 +37,7 @@ public class Programs
 
     [Theory]
     [InlineData("hello/bin/Debug/hello.exe", "hello\n")]
-    [InlineData("015_part/bin/Debug/hello_dotnet.exe", "Hello Dotnet world\n")]
+    [InlineData("hello_dotnet/bin/Debug/hello_dotnet.exe", "Hello Dotnet world\n")]
     [InlineData("021_part/bin/Debug/test_main.exe", "")]
     [InlineData("test_enum_attrib/bin/Debug/test_enum_attrib.exe", "RED\n")]
     [InlineData("test_exception/bin/Debug/test_exception.exe", "test_exception: raised it\n")]

@@ -105,7 +105,7 @@ catch (System.Exception _ida) {
 /// only; calling adainit again repeats every step.
 /// </summary>
 public static void adainit() {try {
-System.Boolean _ada_hello_dotnet = true;
+System.Boolean elaborated = true;
 System.Boolean E000 = false;
 System.Boolean E002 = false;
 System.Boolean E003 = false;
@@ -129,179 +129,179 @@ System.Boolean E023 = false;
 System.Boolean E024 = false;
 System.Boolean E025 = false;
 System.Boolean E026 = false;
-System.Byte[] gnat_argv_name;
+System.Byte[] restrictions_copy;
 System.Byte[] restrictions;
 // The runtime reads this table through __gnat_set_globals. Its length and order must stay as they
 // are.
 restrictions = new System.Byte[] {
-(System.Byte)110, (System.Byte)110, (System.Byte)118, (System.Byte)118, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)118, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)118, (System.Byte)118, (System.Byte)118, (System.Byte)118, (System.Byte)118, (System.Byte)118, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)118, (System.Byte)110, (System.Byte)118, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)118, (System.Byte)118, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)118, (System.Byte)118, (System.Byte)118, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)110, (System.Byte)118, (System.Byte)118, (System.Byte)110, (System.Byte)110
+110, 110, 118, 118, 110, 110, 110, 118, 110, 110, 110, 110, 110, 118, 118, 118, 118, 118, 118, 110, 110, 110, 118, 110, 118, 110, 110, 110, 110, 110, 110, 110, 110, 118, 118, 110, 110, 110, 110, 110, 110, 118, 118, 118, 110, 110, 110, 110, 118, 118, 110, 110
 };
 // Passes a copy with the same length as the table, so the table itself is not the array handed to
 // the runtime.
-gnat_argv_name = new System.Byte[(uint) restrictions . Length];
-System.Array . Copy (restrictions, 0, gnat_argv_name, 0, gnat_argv_name . Length);
-GNAT_libc.__gnat_set_globals ((System.Int32) (-1), (System.Int32) (-1), (System.Byte) 98,
-(System.Byte) 32, (System.Byte) 32,
-(System.Byte) 32, gnat_argv_name, 0, 0, (System.Byte) 0);
+restrictions_copy = new System.Byte[restrictions . Length];
+System.Array . Copy (restrictions, 0, restrictions_copy, 0, restrictions_copy . Length);
+GNAT_libc.__gnat_set_globals (-1, -1, 98,
+32, 32,
+32, restrictions_copy, 0, 0, 0);
 // Installs the handler only when none is present, so a second adainit call does not install it
 // twice.
 if (GNAT_libc.__gnat_handler_installed == 0) {
 GNAT_libc.__gnat_install_handler();
 }
-if (E000 != _ada_hello_dotnet) {
+if (E000 != elaborated) {
 ada_pkg._elabs();
-E000 = _ada_hello_dotnet;
+E000 = elaborated;
 }
-if (E002 != _ada_hello_dotnet) {
+if (E002 != elaborated) {
 ada.io_exceptions_pkg._elabs();
-E002 = _ada_hello_dotnet;
+E002 = elaborated;
 }
-if (_ada_hello_dotnet != (E024)) {
+if (elaborated != (E024)) {
 interfaces_pkg._elabs();
-E024 = _ada_hello_dotnet;
+E024 = elaborated;
 }
-if (_ada_hello_dotnet == (E007)) {
+if (elaborated == (E007)) {
 }
 else {
 system_pkg._elabs();
-E007 = _ada_hello_dotnet;
+E007 = elaborated;
 }
 // The exceptions spec runs here, but E004 stays false until the body runs further down. That keeps
 // its body pending until tags, the standard library, stack checking and soft links have finished.
 // Moving the flag assignment up would skip that later body.
-if (_ada_hello_dotnet != (E004)) {
+if (elaborated != (E004)) {
 ada.exceptions_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E006)) {
+if (elaborated != (E006)) {
 ada.tags_pkg._elabs();
 }
-if (_ada_hello_dotnet == (E012)) {
+if (elaborated == (E012)) {
 }
 else {
 ada.streams_pkg._elabs();
-E012 = _ada_hello_dotnet;
+E012 = elaborated;
 }
 // Units with both a spec and a body check the same flag twice. The flag changes only after the
 // body, so both steps run on the first pass and neither runs once it is set.
-if (_ada_hello_dotnet != (E026)) {
+if (elaborated != (E026)) {
 system.parameters_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E026)) {
+if (elaborated != (E026)) {
 system.parameters_pkg._elabb();
-E026 = _ada_hello_dotnet;
+E026 = elaborated;
 }
-if (_ada_hello_dotnet != (E023)) {
+if (elaborated != (E023)) {
 interfaces.c_streams_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E023)) {
+if (elaborated != (E023)) {
 interfaces.c_streams_pkg._elabb();
-E023 = _ada_hello_dotnet;
+E023 = elaborated;
 }
-if (_ada_hello_dotnet != (E022)) {
+if (elaborated != (E022)) {
 system.secondary_stack_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E022)) {
+if (elaborated != (E022)) {
 system.secondary_stack_pkg._elabb();
-E022 = _ada_hello_dotnet;
+E022 = elaborated;
 }
 // The standard library spec runs now, but its body waits for storage elements, stack checking and
 // soft links. E020 is set only after that body runs.
-if (_ada_hello_dotnet == (E020)) {
+if (elaborated == (E020)) {
 }
 else {
 system.standard_library_pkg._elabs();
 }
-if (_ada_hello_dotnet == (E018)) {
+if (elaborated == (E018)) {
 }
 else {
 system.storage_elements_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E018)) {
+if (elaborated != (E018)) {
 system.storage_elements_pkg._elabb();
-E018 = _ada_hello_dotnet;
+E018 = elaborated;
 }
-if (_ada_hello_dotnet != (E010)) {
+if (elaborated != (E010)) {
 system.stack_checking_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E010)) {
+if (elaborated != (E010)) {
 system.stack_checking_pkg._elabb();
-E010 = _ada_hello_dotnet;
+E010 = elaborated;
 }
-if (_ada_hello_dotnet != (E008)) {
+if (elaborated != (E008)) {
 system.soft_links_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E008)) {
+if (elaborated != (E008)) {
 system.soft_links_pkg._elabb();
-E008 = _ada_hello_dotnet;
+E008 = elaborated;
 }
-if (_ada_hello_dotnet != (E020)) {
+if (elaborated != (E020)) {
 system.standard_library_pkg._elabb();
-E020 = _ada_hello_dotnet;
+E020 = elaborated;
 }
-if (_ada_hello_dotnet != (E006)) {
+if (elaborated != (E006)) {
 ada.tags_pkg._elabb();
-E006 = _ada_hello_dotnet;
+E006 = elaborated;
 }
-if (_ada_hello_dotnet != (E004)) {
+if (elaborated != (E004)) {
 ada.exceptions_pkg._elabb();
-E004 = _ada_hello_dotnet;
+E004 = elaborated;
 }
-if (_ada_hello_dotnet != (E003)) {
+if (elaborated != (E003)) {
 system.unsigned_types_pkg._elabs();
-E003 = _ada_hello_dotnet;
+E003 = elaborated;
 }
-if (_ada_hello_dotnet != (E017)) {
+if (elaborated != (E017)) {
 system.stream_attributes_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E017)) {
+if (elaborated != (E017)) {
 system.stream_attributes_pkg._elabb();
-E017 = _ada_hello_dotnet;
+E017 = elaborated;
 }
-if (E016 != _ada_hello_dotnet) {
+if (E016 != elaborated) {
 system.finalization_root_pkg._elabs();
 }
-if (E016 != _ada_hello_dotnet) {
+if (E016 != elaborated) {
 system.finalization_root_pkg._elabb();
-E016 = _ada_hello_dotnet;
+E016 = elaborated;
 }
-if (E014 != _ada_hello_dotnet) {
+if (E014 != elaborated) {
 system.finalization_implementation_pkg._elabs();
 }
-if (E014 != _ada_hello_dotnet) {
+if (E014 != elaborated) {
 system.finalization_implementation_pkg._elabb();
-E014 = _ada_hello_dotnet;
+E014 = elaborated;
 }
-if (E013 != _ada_hello_dotnet) {
+if (E013 != elaborated) {
 ada.finalization_pkg._elabs();
 }
-if (E013 != _ada_hello_dotnet) {
+if (E013 != elaborated) {
 ada.finalization_pkg._elabb();
-E013 = _ada_hello_dotnet;
+E013 = elaborated;
 }
-if (_ada_hello_dotnet != (E011)) {
+if (elaborated != (E011)) {
 ada.finalization.list_controller_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E011)) {
+if (elaborated != (E011)) {
 ada.finalization.list_controller_pkg._elabb();
-E011 = _ada_hello_dotnet;
+E011 = elaborated;
 }
-if (_ada_hello_dotnet != (E025)) {
+if (elaborated != (E025)) {
 system.file_control_block_pkg._elabs();
-E025 = _ada_hello_dotnet;
+E025 = elaborated;
 }
-if (_ada_hello_dotnet != (E021)) {
+if (elaborated != (E021)) {
 system.file_io_pkg._elabs();
 }
-if (_ada_hello_dotnet != (E021)) {
+if (elaborated != (E021)) {
 system.file_io_pkg._elabb();
-E021 = _ada_hello_dotnet;
+E021 = elaborated;
 }
-if (E005 != _ada_hello_dotnet) {
+if (E005 != elaborated) {
 ada.text_io_pkg._elabs();
 }
-if (E005 != _ada_hello_dotnet) {
+if (E005 != elaborated) {
 ada.text_io_pkg._elabb();
-E005 = _ada_hello_dotnet;
+E005 = elaborated;
 }
 }
 catch (System.Exception _ida) {
@@ -324,14 +324,14 @@ public static void put_greeting () {
 System.Byte[] greeting;
 System.Int32 first;
 greeting = new System.Byte[] {
-(System.Byte)72, (System.Byte)101, (System.Byte)108, (System.Byte)108, (System.Byte)111, (System.Byte)32, (System.Byte)68,
-(System.Byte)111, (System.Byte)116, (System.Byte)110, (System.Byte)101, (System.Byte)116, (System.Byte)32, (System.Byte)119,
-(System.Byte)111, (System.Byte)114, (System.Byte)108, (System.Byte)100
+72, 101, 108, 108, 111, 32, 68,
+111, 116, 110, 101, 116, 32, 119,
+111, 114, 108, 100
 };
 // The Ada string uses 1-based bounds, so it spans from first = 1 to first + 17 = 18. That covers
 // all 18 bytes of greeting. If the text changes, the length must be changed with it.
 first = 1;
-ada.text_io_pkg.put_line__2 (greeting, first, first + (System.Int32) 17);
+ada.text_io_pkg.put_line__2 (greeting, first, first + 17);
 }
 public static void Main (System.String[] args) => main (args);
 /// <summary>
