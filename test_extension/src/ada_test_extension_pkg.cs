@@ -202,21 +202,15 @@ public sealed class ada_test_extension_pkg
 		bool unsigned_types_e = false;
 		bool msil_types_e = false;
 		bool extend_dotnet_class_e = false;
-		byte[] T12b = null;
-		byte[] T13b;
+		byte[] T12b;
 		byte[] T11b = new byte[52];
 
 		// The 52-character text is copied byte for byte into T11b. Its length must match the 52
 		// given here and in the array size.
 		mgnat.adalib.GNAT_libc.getBytes("nnvvnnnvnnnnnvvvvnnnnvvnnnnvnnnvnvnnnnnnnnnnnnnnvvnn", 0, 52, T11b, 0);
-		byte[] T6b = T11b;
-		// With a lower bound of 1 the span is Length - 0, so T14b is a full 52-byte copy of T11b.
-		int T8b = T11b.Length - (1 - 1);
-		int T7b = 0, T9b = T8b, T10b = T7b;
-		byte[] T14b = new byte[T9b];
-		T13b = T14b;
-		System.Array.Copy(T6b, T10b, T14b, 0, T13b.Length);
-		T12b = T13b;
+		// T12b is a full 52-byte copy of T11b.
+		T12b = new byte[T11b.Length];
+		System.Array.Copy(T11b, 0, T12b, 0, T12b.Length);
 		// The byte array goes to the runtime as a global setting, together with fixed scalar
 		// options. This happens before any package elaborates.
 		mgnat.adalib.GNAT_libc.__gnat_set_globals(-1, -1, 98, 32, 32, 32, T12b, 0, 0, 0);

@@ -35,12 +35,10 @@ public class test_extension
 			T6b = new System.Drawing.Size(400, 400);
 			w__2 = T6b;
 			w.Size = w__2;
-			extend_dotnet_class.typ Ref = w;
 			str1 = new byte[5];
 			mgnat.adalib.GNAT_libc.getBytes("hello", 0, 5, str1, 0);
-			byte[] str2 = str1;
 			// Bounds 1..5 match the 5 bytes of "hello".
-			Ref.set_title(str2, 1, 5);
+			w.set_title(str1, 1, 5);
 			System.Windows.Forms.Application.Run(w);
 			B1b__clean(__AR_SL);
 		}
