@@ -151,11 +151,9 @@ namespace GetString
 						
 			ASCIIEncoding encoding = new ASCIIEncoding();
 			
-			byte[] retrievedByte = new byte[txtMessage.Text.Length];
-						
 			// CharacterCasing.Upper means letters arrive as codes 65 to 90; ASCIIEncoding turns
 			// any non-ASCII character into '?' (63).
-			retrievedByte = encoding.GetBytes(this.txtMessage.Text);
+			byte[] retrievedByte = encoding.GetBytes(this.txtMessage.Text);
 			
 			length = retrievedByte.GetLength(0);
 			

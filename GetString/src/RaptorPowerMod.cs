@@ -16,18 +16,16 @@ namespace GetString
 			// long range.
 			long MessageLong = System.Convert.ToInt64(Message);
 			long ExponentLong = System.Convert.ToInt64(Exponent);
-			long ModlongLong = System.Convert.ToInt64(Modulus);
+			long ModulusLong = System.Convert.ToInt64(Modulus);
 			
 			a = new BigInteger(MessageLong);
-			c = new BigInteger(ModlongLong);
+			c = new BigInteger(ModulusLong);
 			b = new BigInteger(ExponentLong);
 			
 			
 			// The result is below the modulus, so it fits a long; the double keeps it exact only
 			// up to 2^53.
-			double r = System.Convert.ToDouble(a.modPow(b, c).LongValue());
-			
-			return r;
+			return System.Convert.ToDouble(a.modPow(b, c).LongValue());
 		}
 		
 	}
