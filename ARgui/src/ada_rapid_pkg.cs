@@ -1018,26 +1018,20 @@ public static void  adainit()  {
    bool widget_ioE = false;
    // restrictions receives a private copy of the option bytes. Only that copy is handed to the
    // runtime.
-   byte[] restrictions;byte[] copied;
+   byte[] restrictions;
    // The buffer length must equal the length of the option string on the next line, which is 52
    // characters. The copy below takes its size from this buffer.
    byte[] optionBytes = new byte[52];
    // getBytes copies characters 0 to 51 of the string into optionBytes, starting at offset 0. If
    // the string is edited, the length here and the array size above must be kept in step with it.
    mgnat.adalib.GNAT_libc.getBytes("nnvvnnnvnnvnnvvvvvvvvvvnvnnvnnnvnvvnnnnnnvvvvnnnvvnn", 0, 52, optionBytes, 0);
-   byte[] sourceBytes = optionBytes;
-   int sourceLength = optionBytes.Length;
-   int firstIndex = 0;
-   // The copy covers the whole source, from index 0 for sourceLength bytes. For example, 52 source
-   // bytes give a 52-byte copy.
-   int copyLength = sourceLength;
-   int sourceIndex = firstIndex;
-   // copyBytes and copied refer to the same array, so copied.Length is the same as copyLength.
-   byte[] copyBytes = new byte[copyLength];copied = copyBytes;System.Array.Copy((System.Array) sourceBytes, sourceIndex, (System.Array) copyBytes, 0, copied.Length);restrictions = copied;
+   // The copy covers the whole source, so 52 source bytes give a 52-byte copy.
+   restrictions = new byte[optionBytes.Length];
+   System.Array.Copy(optionBytes, 0, restrictions, 0, restrictions.Length);
    // The runtime's global settings are installed before any module start-up code runs, because
    // that code may depend on them.
    mgnat.adalib.GNAT_libc.__gnat_set_globals(
-   -1, -1, (byte) 98, (byte) 32, (byte) 32, (byte) 32, 
+   -1, -1, 98, 32, 32, 32, 
    restrictions, 
    0, 0, 0);
    // The handler is installed only when the runtime reports that none is in place yet. This keeps
