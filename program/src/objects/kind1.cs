@@ -18,7 +18,7 @@ public partial class kind1 : global::objects.root
     if (_result == null) {
 		_result = new kind1();
 	}
-    global::objects.root._deep_copy((global::objects.root) _result, (global::objects.root) _source);
+    global::objects.root._deep_copy(_result, _source);
     return _result;
   }
   public override global::objects.root _deep_clone() {
@@ -35,27 +35,19 @@ public partial class kind1 : global::objects.root
     ada.text_io_pkg.put_line__2(name,1,5);
   }
   public override void method() {
-    objects.kind1 self;
-    self=((objects.kind1) this);
-    objects.kind1.j(self);
+    j(this);
   }
   public static long k(global::objects.kind1 b) {
     return 0L;
   }
   public override long _size() {
-    global::objects.kind1 self;
-    self=((objects.kind1) this);
-    return objects.kind1.k(self);
+    return k(this);
   }
   public override void _read(global::ada.streams.root_stream_type s) {
-    objects.kind1 self;
-    self=((objects.kind1) this);
-    objects.kind1.m(self, s);
+    m(this, s);
   }
   public override void _write(global::ada.streams.root_stream_type s) {
-    objects.kind1 self;
-    self=((objects.kind1) this);
-    objects.kind1.n(self, s);
+    n(this, s);
   }
   /// <summary>
   /// Builds and initializes a fresh item, reads it from the stream, then returns a copy of it, not
@@ -69,22 +61,16 @@ public partial class kind1 : global::objects.root
     return _deep_copy(null,item);
   }
   public override global::objects.root _input(global::ada.streams.root_stream_type s) {
-    objects.kind1 self;
-    self=((objects.kind1) this);
-    return objects.kind1.o(self,s);
+    return o(this,s);
   }
   public static void p(global::objects.kind1 b, global::ada.streams.root_stream_type s) {
     objects.kind1.n(b,s);
   }
   public override void _output(global::ada.streams.root_stream_type s) {
-    objects.kind1 self;
-    self=((objects.kind1) this);
-    objects.kind1.p(self,s);
+    p(this,s);
   }
   public override bool Oeq(global::objects.root y) {
-    objects.kind1 self;
-    self=((objects.kind1) this);
-    return objects.kind1.q(self,y);
+    return q(this,y);
   }
   /// <summary>
   /// Assigning an object to itself skips the copy; any system exception is recorded, then raised
@@ -96,14 +82,12 @@ public partial class kind1 : global::objects.root
         objects.kind1._deep_copy(b,((objects.kind1) y));
       }
     } catch (global::System.SystemException error) {
-      global::system.soft_links_pkg.update_exception.Invoke((object) error);
-      global::mgnat.adalib.GNAT_libc.reraise_occurrence_no_defer((object) new global::mgnat.adalib.program_error("objects.ads:6"));
+      global::system.soft_links_pkg.update_exception.Invoke(error);
+      global::mgnat.adalib.GNAT_libc.reraise_occurrence_no_defer(new global::mgnat.adalib.program_error("objects.ads:6"));
     }
   }
   public override void _assign(global::objects.root y) {
-    objects.kind1 self;
-    self=((objects.kind1) this);
-    objects.kind1.r(self,y);
+    r(this,y);
   }
 }
 }

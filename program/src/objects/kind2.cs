@@ -18,7 +18,7 @@ public partial class kind2 : global::objects.root
     if (_result == null) {
 		_result = new kind2();
 	}
-    global::objects.root._deep_copy((global::objects.root) _result, (global::objects.root) _source);
+    global::objects.root._deep_copy(_result, _source);
     return _result;
   }
   public override global::objects.root _deep_clone() {
@@ -35,27 +35,19 @@ public partial class kind2 : global::objects.root
     ada.text_io_pkg.put_line__2(name,1,5);
   }
   public override void method() {
-    objects.kind2 self;
-    self=((objects.kind2) this);
-    objects.kind2.a(self);
+    a(this);
   }
   public static long c(global::objects.kind2 b) {
     return 0L;
   }
   public override long _size() {
-    global::objects.kind2 self;
-    self=((objects.kind2) this);
-    return objects.kind2.c(self);
+    return c(this);
   }
   public override void _read(global::ada.streams.root_stream_type s) {
-    objects.kind2 self;
-    self=((objects.kind2) this);
-    objects.kind2.d(self, s);
+    d(this, s);
   }
   public override void _write(global::ada.streams.root_stream_type s) {
-    objects.kind2 self;
-    self=((objects.kind2) this);
-    objects.kind2.e(self, s);
+    e(this, s);
   }
   /// <summary>
   /// Builds and initializes a fresh item, reads it from the stream, then returns a copy of it, not
@@ -69,22 +61,16 @@ public partial class kind2 : global::objects.root
     return _deep_copy(null,item);
   }
   public override global::objects.root _input(global::ada.streams.root_stream_type s) {
-    objects.kind2 self;
-    self=((objects.kind2) this);
-    return objects.kind2.f(self,s);
+    return f(this,s);
   }
   public static void g(global::objects.kind2 b, global::ada.streams.root_stream_type s) {
     objects.kind2.e(b,s);
   }
   public override void _output(global::ada.streams.root_stream_type s) {
-    objects.kind2 self;
-    self=((objects.kind2) this);
-    objects.kind2.g(self,s);
+    g(this,s);
   }
   public override bool Oeq(global::objects.root y) {
-    objects.kind2 self;
-    self=((objects.kind2) this);
-    return objects.kind2.h(self,y);
+    return h(this,y);
   }
   /// <summary>
   /// Assigning an object to itself skips the copy; any system exception is recorded, then raised
@@ -96,14 +82,12 @@ public partial class kind2 : global::objects.root
         objects.kind2._deep_copy(b,((objects.kind2) y));
       }
     } catch (global::System.SystemException error) {
-      global::system.soft_links_pkg.update_exception.Invoke((object) error);
-      global::mgnat.adalib.GNAT_libc.reraise_occurrence_no_defer((object) new global::mgnat.adalib.program_error("objects.ads:9"));
+      global::system.soft_links_pkg.update_exception.Invoke(error);
+      global::mgnat.adalib.GNAT_libc.reraise_occurrence_no_defer(new global::mgnat.adalib.program_error("objects.ads:9"));
     }
   }
   public override void _assign(global::objects.root y) {
-    objects.kind2 self;
-    self=((objects.kind2) this);
-    objects.kind2.i(self,y);
+    i(this,y);
   }
 }
 }

@@ -21,9 +21,9 @@ public sealed class objects_pkg
     ada.finalization.list_controller.list_controller.__n7acba2178b7960ab610deea9(root_ptrL);
     mgnat.adalib.Acc final_list;
     final_list=new mgnat.adalib.Acc();
-    final_list.all=((global::system.finalization_root.root_controlled) global::system.finalization_implementation_pkg.global_final_list);
+    final_list.all=global::system.finalization_implementation_pkg.global_final_list;
     // The last argument 1 is passed to the attach as it stands.
-    system.finalization_implementation_pkg.attach_to_final_list(final_list,((global::system.finalization_root.root_controlled) root_ptrL),((byte) 1));
+    system.finalization_implementation_pkg.attach_to_final_list(final_list,root_ptrL,1);
     system.finalization_implementation_pkg.global_final_list = ((global::system.finalization_root.root_controlled) final_list.all);
   }
   public static void _init_proc(objects.root _init, bool P5s) {
@@ -67,12 +67,12 @@ public class program
           objects.kind1 even_item;
           even_item = new objects.kind1();
           objects_pkg._init_proc__2(even_item,true);
-          ((objects.root) even_item).method();
+          even_item.method();
         } else {
           objects.kind2 odd_item;
           odd_item = new objects.kind2();
           objects_pkg._init_proc__3(odd_item,true);
-          ((objects.root) odd_item).method();
+          odd_item.method();
         }
         if (index >= last) {
           break;

@@ -29,23 +29,17 @@ public abstract class root
     return 0L;
   }
   public virtual long _size() {
-    root self;
-    self=((objects.root) this);
-    return t(self);
+    return t(this);
   }
   public static void u(root b, ada.streams.root_stream_type s) {
   }
   public virtual void _read(ada.streams.root_stream_type s) {
-    root self;
-    self=((objects.root) this);
-    u(self,s);
+    u(this,s);
   }
   public static void v(root b, ada.streams.root_stream_type s) {
   }
   public virtual void _write(ada.streams.root_stream_type s) {
-    root self;
-    self=((objects.root) this);
-    v(self,s);
+    v(this,s);
   }
   /// <summary>
   /// Root holds no data, so any two roots count as equal.
@@ -54,9 +48,7 @@ public abstract class root
     return true;
   }
   public virtual bool Oeq(root y) {
-    root self;
-    self=((objects.root) this);
-    return w(self,y);
+    return w(this,y);
   }
   /// <summary>
   /// Self-assignment is skipped; a system exception becomes a program error after being recorded.
@@ -67,28 +59,22 @@ public abstract class root
         root._deep_copy(b,y);
       }
     } catch (System.SystemException error) {
-      system.soft_links_pkg.update_exception.Invoke((object) error);
-      mgnat.adalib.GNAT_libc.reraise_occurrence_no_defer((object) new mgnat.adalib.program_error("objects.ads:2"));
+      system.soft_links_pkg.update_exception.Invoke(error);
+      mgnat.adalib.GNAT_libc.reraise_occurrence_no_defer(new mgnat.adalib.program_error("objects.ads:2"));
     }
   }
   public virtual void _assign(root y) {
-    root self;
-    self=((objects.root) this);
-    x(self,y);
+    x(this,y);
   }
   public static void z(root s, mgnat.adalib.Acc l, byte b) {
   }
   public virtual void _deep_adjust(mgnat.adalib.Acc l, byte b) {
-    root self;
-    self=((objects.root) this);
-    z(self,l,b);
+    z(this,l,b);
   }
   public static void aa(root l, bool b) {
   }
   public virtual void _deep_finalize(bool b) {
-    root self;
-    self=((objects.root) this);
-    aa(self,b);
+    aa(this,b);
   }
 }
 }

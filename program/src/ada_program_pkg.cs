@@ -133,8 +133,8 @@ public sealed class ada_program_pkg
     // A separate copy is handed to the runtime, so later changes to restrictions do not reach the
     // globals it stores.
     byte[] restrictions_copy = new byte [restrictions.Length];
-    System.Array.Copy(((System.Array) (restrictions)),0,((System.Array) (restrictions_copy)),0,restrictions_copy.Length);
-    mgnat.adalib.GNAT_libc.__gnat_set_globals(-1,-1,(byte) 98,(byte) 32,(byte) 32,(byte) 32,restrictions_copy,0,0,0);
+    System.Array.Copy(restrictions,0,restrictions_copy,0,restrictions_copy.Length);
+    mgnat.adalib.GNAT_libc.__gnat_set_globals(-1,-1,98,32,32,32,restrictions_copy,0,0,0);
     // The handler is installed only once; a second adainit in the same process skips it when the
     // runtime reports one already present.
     if (mgnat.adalib.GNAT_libc.__gnat_handler_installed == 0) {
