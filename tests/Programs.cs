@@ -38,7 +38,7 @@ public class Programs
     [Theory]
     [InlineData("hello/bin/Debug/hello.exe", "hello\n")]
     [InlineData("hello_dotnet/bin/Debug/hello_dotnet.exe", "Hello Dotnet world\n")]
-    [InlineData("021_part/bin/Debug/test_main.exe", "")]
+    [InlineData("test_main/bin/Debug/test_main.exe", "")]
     [InlineData("test_enum_attrib/bin/Debug/test_enum_attrib.exe", "RED\n")]
     [InlineData("test_exception/bin/Debug/test_exception.exe", "test_exception: raised it\n")]
     [InlineData("program/bin/Debug/program.exe", "kind2\nkind1\nkind2\nkind1\nkind2\nkind1\nkind2\nkind1\nkind2\nkind1\n")]

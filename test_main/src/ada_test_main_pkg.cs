@@ -90,15 +90,8 @@ public sealed class ada_test_main_pkg
       // holds the flags buffer itself.
       var flags = new byte[52];
       mgnat.adalib.GNAT_libc.getBytes("nnvvnnnnnnnnnnvvnnvnvvvnnnnvnnnvnvnnnnnnnnvvnnnnvvnn", 0, 52, flags, 0);
-      var source = flags;
-      var length = flags.Length;
-      var offset = 0;
-      var count = length;
-      var start = offset;
-      var copy = new byte[count];
-      var buffer = copy;
-      System.Array.Copy(source, start, copy, 0, buffer.Length);
-      var globals = buffer;
+      var globals = new byte[flags.Length];
+      System.Array.Copy(flags, 0, globals, 0, globals.Length);
       // Must run before any elaboration call below, since the runtime settings it installs are in
       // place for all of them.
       mgnat.adalib.GNAT_libc.__gnat_set_globals(-1, -1, 98, 32, 32, 32, globals, 0, 0, 0);
