@@ -42,7 +42,7 @@ public class Programs
     [InlineData("test_enum_attrib/bin/Debug/test_enum_attrib.exe", "RED\n")]
     [InlineData("test_exception/bin/Debug/test_exception.exe", "test_exception: raised it\n")]
     [InlineData("program/bin/Debug/program.exe", "kind2\nkind1\nkind2\nkind1\nkind2\nkind1\nkind2\nkind1\nkind2\nkind1\n")]
-    [InlineData("022_ARpackageprocedureaccess/bin/Debug/test_procedure_access.exe", "bob 3\n 4\ntim 3bob\nbob 3\n 4\n")]
+    [InlineData("test_procedure_access/bin/Debug/test_procedure_access.exe", "bob 3\n 4\ntim 3bob\nbob 3\n 4\n")]
     public void Program_prints_its_text(string exe, string expected)
     {
         var (output, code) = Run(exe);

@@ -146,13 +146,13 @@ public sealed class ada_test_procedure_access_pkg {
     bool E0062b = false;
     bool E0077b = false;
     // The 52-byte buffer is filled from a fixed 52-character string and passed to
-    // __gnat_set_globals as the executable name.
-    byte[] main_exe__3__gnat_exec_name__A = new byte[52];
-    mgnat.adalib.GNAT_libc.getBytes("nnvvnnnvnnnnnvvvvvvvnnvnvnnvnnnvnvvnnnnnnvvvnnnnvvnn", 0, 52, main_exe__3__gnat_exec_name__A, 0);
-    // Copies the buffer into a fresh array of the same length. The contents stay the same and the
-    // variable now points at the copy.
-    System.Array.Copy(main_exe__3__gnat_exec_name__A, 0, main_exe__3__gnat_exec_name__A = new byte[main_exe__3__gnat_exec_name__A.Length], 0, main_exe__3__gnat_exec_name__A.Length);
-    mgnat.adalib.GNAT_libc.__gnat_set_globals(-1, -1, (byte)98, (byte)32, (byte)32, (byte)32, main_exe__3__gnat_exec_name__A, 0, 0, 0);
+    // __gnat_set_globals as the restrictions.
+    byte[] restrictions = new byte[52];
+    mgnat.adalib.GNAT_libc.getBytes("nnvvnnnvnnnnnvvvvvvvnnvnvnnvnnnvnvvnnnnnnvvvnnnnvvnn", 0, 52, restrictions, 0);
+    // The runtime gets a fresh copy of the same length.
+    byte[] restrictions_copy = new byte[restrictions.Length];
+    System.Array.Copy(restrictions, 0, restrictions_copy, 0, restrictions_copy.Length);
+    mgnat.adalib.GNAT_libc.__gnat_set_globals(-1, -1, 98, 32, 32, 32, restrictions_copy, 0, 0, 0);
     // Installs the runtime handler only when none is installed yet, so calling adainit again does
     // not install it twice.
     if (mgnat.adalib.GNAT_libc.__gnat_handler_installed == 0)

@@ -94,8 +94,8 @@ public class test_procedure_access {
   public static void Main (string[] args) => main (args);
 
   public static void main (string[] args) {
-    // The arguments and command name must be set before adainit, because it passes the executable
-    // name to the runtime globals.
+    // The arguments and command name must be set before adainit, which sets up the runtime
+    // globals.
     mgnat.adalib.GNAT_libc.gnat_argv = args;
     mgnat.adalib.GNAT_libc.command_name = "test_procedure_access";
     ada_test_procedure_access_pkg.adainit();
