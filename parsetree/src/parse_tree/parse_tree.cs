@@ -41,48 +41,22 @@ namespace parse_tree
             // constraint_error before anything is invoked.
             __AR_parse_tree.execute_class8 frame = new __AR_parse_tree.execute_class8();
             try {
-                lexer.token temp_1 = null;
-                temp_1 = proc.id;
-                mgnat.adalib.standard.access_string STATIC_1;
-                mgnat.adalib.standard.access_string temp_0 = new mgnat.adalib.standard.access_string();
-                // The text is wrapped in an access_string with bounds first = 1 and last = Length,
-                // so token positions are treated as 1-based.
-                byte[] TEMP_1 = lexer_pkg.get_text();
-                int TEMP_3 = TEMP_1.Length;
-                int TEMP_2 = 1;
-                int TEMP_4 = TEMP_3;
-                int TEMP_5 = TEMP_2;
-                int temp1 = TEMP_4;
-                mgnat.adalib.standard.access_string temp_9 = temp_0;
-                temp_9.last = temp1;
-                temp_9 = temp_0;
-                temp_9.first = TEMP_5;
-                temp_9 = temp_0;
-                byte[] temp_10 = TEMP_1;
-                temp_9.all = temp_10;
-                STATIC_1 = temp_0;
-                int lower = STATIC_1.first;
-                int upper = STATIC_1.last;
-                if (temp_1 == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:660");
+                lexer.token id = null;
+                id = proc.id;
+                // Token positions are 1-based in the lexer text.
+                byte[] text = lexer_pkg.get_text();
+                if (id == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:660");
                 // A non-empty token span must lie inside the lexer text bounds 1..Length, or
                 // constraint_error is raised. An empty span (finish < start) skips this check and
                 // yields an empty name.
-                if (temp_1.finish >= temp_1.start) if (temp_1.start < lower || temp_1.finish > upper) throw new mgnat.adalib.constraint_error("parse_tree.adb:660");
-                int TEMP_6 = temp_1.start;
-                int TEMP_7 = temp_1.finish;
+                if (id.finish >= id.start) if (id.start < 1 || id.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:660");
                 // Inclusive span length, clamped to 0 for empty spans. For example, start 5 and
                 // finish 8 give 4 bytes.
-                int TEMP_8 = TEMP_7 - TEMP_6 + 1;
-                if (TEMP_8 < 0) {
-                    TEMP_8 = 0;
-                }
-                byte[] temp_2 = new byte[TEMP_8];
-                mgnat.adalib.standard.access_string temp_4 = STATIC_1;
-                mgnat.adalib.standard.access_string temp_3 = temp_4;
+                byte[] name = new byte[Math.Max(id.finish - id.start + 1, 0)];
                 // The span's 1-based start is converted to a 0-based array index by subtracting
-                // first, which is 1. With start 5, the copy begins at index 4.
-                System.Array.Copy(temp_4.all, TEMP_6 - temp_3.first, temp_2, 0, temp_2.Length);
-                raptor.Plugins.Invoke(mgnat.adalib.GNAT_libc.to_string_with_null(temp_2), proc.param_list);
+                // 1. With start 5, the copy begins at index 4.
+                System.Array.Copy(text, id.start - 1, name, 0, name.Length);
+                raptor.Plugins.Invoke(mgnat.adalib.GNAT_libc.to_string_with_null(name), proc.param_list);
                 execute__clean(frame);
             } catch (Exception E) {
                 system.soft_links_pkg.update_exception(E);
@@ -105,40 +79,15 @@ namespace parse_tree
         public static void cj(plugin_proc_call proc, generate_interface.typ gen, int genF) {
             __AR_parse_tree.emit_code_class31 frame = new __AR_parse_tree.emit_code_class31();
             try {
-                lexer.token temp_1 = null;
+                lexer.token id = null;
                 string nm = null;
-                temp_1 = proc.id;
-                mgnat.adalib.standard.access_string STATIC_2;
-                mgnat.adalib.standard.access_string temp_0 = new mgnat.adalib.standard.access_string();
-                byte[] TEMP_1 = lexer_pkg.get_text();
-                int TEMP_3 = TEMP_1.Length;
-                int TEMP_2 = 1;
-                int TEMP_4 = TEMP_3;
-                int TEMP_5 = TEMP_2;
-                int temp1 = TEMP_4;
-                mgnat.adalib.standard.access_string temp_9 = temp_0;
-                temp_9.last = temp1;
-                temp_9 = temp_0;
-                temp_9.first = TEMP_5;
-                temp_9 = temp_0;
-                byte[] temp_10 = TEMP_1;
-                temp_9.all = temp_10;
-                STATIC_2 = temp_0;
-                int lower = STATIC_2.first;
-                int upper = STATIC_2.last;
-                if (temp_1 == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:2418");
-                if (temp_1.finish >= temp_1.start) if (temp_1.start < lower || temp_1.finish > upper) throw new mgnat.adalib.constraint_error("parse_tree.adb:2418");
-                int TEMP_6 = temp_1.start;
-                int TEMP_7 = temp_1.finish;
-                int TEMP_8 = TEMP_7 - TEMP_6 + 1;
-                if (TEMP_8 < 0) {
-                    TEMP_8 = 0;
-                }
-                byte[] temp_2 = new byte[TEMP_8];
-                mgnat.adalib.standard.access_string temp_4 = STATIC_2;
-                mgnat.adalib.standard.access_string temp_3 = temp_4;
-                System.Array.Copy(temp_4.all, TEMP_6 - temp_3.first, temp_2, 0, temp_2.Length);
-                nm = mgnat.adalib.GNAT_libc.to_string_with_null(temp_2);
+                id = proc.id;
+                byte[] text = lexer_pkg.get_text();
+                if (id == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:2418");
+                if (id.finish >= id.start) if (id.start < 1 || id.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:2418");
+                byte[] name = new byte[Math.Max(id.finish - id.start + 1, 0)];
+                System.Array.Copy(text, id.start - 1, name, 0, name.Length);
+                nm = mgnat.adalib.GNAT_libc.to_string_with_null(name);
                 // A null generator raises constraint_error after the name has already been
                 // extracted.
                 if (gen == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:2419");
@@ -277,43 +226,18 @@ namespace parse_tree
             // Step_Helpers.Invoke_Tab_Procedure.
             __AR_parse_tree.execute_class9 frame = new __AR_parse_tree.execute_class9();
             try {
-                lexer.token temp_1 = null;
-                temp_1 = proc.id;
-                mgnat.adalib.standard.access_string STATIC_3;
-                mgnat.adalib.standard.access_string temp_0 = new mgnat.adalib.standard.access_string();
-                byte[] TEMP_1 = lexer_pkg.get_text();
-                int TEMP_3 = TEMP_1.Length;
-                int TEMP_2 = 1;
-                int TEMP_4 = TEMP_3;
-                int TEMP_5 = TEMP_2;
-                int temp1 = TEMP_4;
-                mgnat.adalib.standard.access_string temp_9 = temp_0;
-                temp_9.last = temp1;
-                temp_9 = temp_0;
-                temp_9.first = TEMP_5;
-                temp_9 = temp_0;
-                byte[] temp_10 = TEMP_1;
-                temp_9.all = temp_10;
-                STATIC_3 = temp_0;
-                int lower = STATIC_3.first;
-                int upper = STATIC_3.last;
-                if (temp_1 == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:668");
+                lexer.token id = null;
+                id = proc.id;
+                byte[] text = lexer_pkg.get_text();
+                if (id == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:668");
                 // Same bounds rule: only a non-empty span is checked against 1..Length of the
                 // lexer text.
-                if (temp_1.finish >= temp_1.start) if (temp_1.start < lower || temp_1.finish > upper) throw new mgnat.adalib.constraint_error("parse_tree.adb:668");
-                int TEMP_6 = temp_1.start;
-                int TEMP_7 = temp_1.finish;
+                if (id.finish >= id.start) if (id.start < 1 || id.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:668");
                 // Inclusive length, clamped to 0. For example, start 3 and finish 3 give one byte.
-                int TEMP_8 = TEMP_7 - TEMP_6 + 1;
-                if (TEMP_8 < 0) {
-                    TEMP_8 = 0;
-                }
-                byte[] temp_2 = new byte[TEMP_8];
-                mgnat.adalib.standard.access_string temp_4 = STATIC_3;
-                mgnat.adalib.standard.access_string temp_3 = temp_4;
-                // Offset is start - 1, because first is always set to 1 above.
-                System.Array.Copy(temp_4.all, TEMP_6 - temp_3.first, temp_2, 0, temp_2.Length);
-                raptor.Step_Helpers.Invoke_Tab_Procedure(mgnat.adalib.GNAT_libc.to_string_with_null(temp_2), proc.param_list);
+                byte[] name = new byte[Math.Max(id.finish - id.start + 1, 0)];
+                // Offset is start - 1, because token positions are 1-based.
+                System.Array.Copy(text, id.start - 1, name, 0, name.Length);
+                raptor.Step_Helpers.Invoke_Tab_Procedure(mgnat.adalib.GNAT_libc.to_string_with_null(name), proc.param_list);
                 execute__clean(frame);
             } catch (Exception E) {
                 system.soft_links_pkg.update_exception(E);
@@ -459,42 +383,14 @@ namespace parse_tree
         public static byte[] df(assignment a) {
             lexer.token t = null;
             t = a.id;
-            mgnat.adalib.standard.access_string STATIC_4;
-            mgnat.adalib.standard.access_string temp_0 = new mgnat.adalib.standard.access_string();
-            byte[] TEMP_1 = lexer_pkg.get_text();
-            int TEMP_3 = TEMP_1.Length;
-            int TEMP_2 = 1;
-            int TEMP_4 = TEMP_3;
-            int TEMP_5 = TEMP_2;
-            int temp1 = TEMP_4;
-            mgnat.adalib.standard.access_string temp_9 = temp_0;
-            temp_9.last = temp1;
-            temp_9 = temp_0;
-            temp_9.first = TEMP_5;
-            temp_9 = temp_0;
-            byte[] temp_10 = TEMP_1;
-            temp_9.all = temp_10;
-            STATIC_4 = temp_0;
-            int lower = STATIC_4.first;
-            int upper = STATIC_4.last;
+            byte[] text = lexer_pkg.get_text();
             if (t == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:3552");
             // Only non-empty spans are range-checked. An empty span returns a zero-length array.
-            if (t.finish >= t.start) if (t.start < lower || t.finish > upper) throw new mgnat.adalib.constraint_error("parse_tree.adb:3552");
-            int TEMP_6 = t.start;
-            int TEMP_7 = t.finish;
-            byte[] result;
-            mgnat.adalib.standard.access_string STATIC_5;
-            byte[] temp_12 = (STATIC_5 = STATIC_4).all;
-            // Converts the 1-based start to an array offset. For example, start 7 gives offset 6.
-            int TEMP_11 = TEMP_6 - STATIC_5.first;
+            if (t.finish >= t.start) if (t.start < 1 || t.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:3552");
             // Inclusive length, clamped to 0. For example, start 7 and finish 10 give 4 bytes.
-            int TEMP_8 = TEMP_7 - TEMP_6 + 1;
-            if (TEMP_8 < 0) {
-                TEMP_8 = 0;
-            }
-            byte[] temp_7 = new byte[TEMP_8];
-            result = temp_7;
-            System.Array.Copy(temp_12, TEMP_11, temp_7, 0, result.Length);
+            byte[] result = new byte[Math.Max(t.finish - t.start + 1, 0)];
+            // Converts the 1-based start to an array offset. For example, start 7 gives offset 6.
+            System.Array.Copy(text, t.start - 1, result, 0, result.Length);
             return result;
         }
         public virtual byte[] get_name() { return df(this); }
@@ -598,43 +494,15 @@ namespace parse_tree
         public static byte[] dn(procedure_call p) {
             lexer.token t = null;
             t = p.id;
-            mgnat.adalib.standard.access_string STATIC_4;
-            mgnat.adalib.standard.access_string temp_0 = new mgnat.adalib.standard.access_string();
-            byte[] TEMP_1 = lexer_pkg.get_text();
-            int TEMP_3 = TEMP_1.Length;
-            int TEMP_2 = 1;
-            int TEMP_4 = TEMP_3;
-            int TEMP_5 = TEMP_2;
-            int temp1 = TEMP_4;
-            mgnat.adalib.standard.access_string temp_9 = temp_0;
-            temp_9.last = temp1;
-            temp_9 = temp_0;
-            temp_9.first = TEMP_5;
-            temp_9 = temp_0;
-            byte[] temp_10 = TEMP_1;
-            temp_9.all = temp_10;
-            STATIC_4 = temp_0;
-            int lower = STATIC_4.first;
-            int upper = STATIC_4.last;
+            byte[] text = lexer_pkg.get_text();
             if (t == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:686");
             // Out-of-range non-empty spans raise constraint_error. An empty span gives an empty
             // result.
-            if (t.finish >= t.start) if (t.start < lower || t.finish > upper) throw new mgnat.adalib.constraint_error("parse_tree.adb:686");
-            int TEMP_6 = t.start;
-            int TEMP_7 = t.finish;
-            byte[] result;
-            mgnat.adalib.standard.access_string STATIC_5;
-            byte[] temp_12 = (STATIC_5 = STATIC_4).all;
-            // Array offset equals start minus 1, because first is always 1.
-            int TEMP_11 = TEMP_6 - STATIC_5.first;
+            if (t.finish >= t.start) if (t.start < 1 || t.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:686");
             // Inclusive length, clamped at 0. For example, start 2 and finish 6 give 5 bytes.
-            int TEMP_8 = TEMP_7 - TEMP_6 + 1;
-            if (TEMP_8 < 0) {
-                TEMP_8 = 0;
-            }
-            byte[] temp_7 = new byte[TEMP_8];
-            result = temp_7;
-            System.Array.Copy(temp_12, TEMP_11, temp_7, 0, result.Length);
+            byte[] result = new byte[Math.Max(t.finish - t.start + 1, 0)];
+            // Array offset equals start minus 1, because token positions are 1-based.
+            System.Array.Copy(text, t.start - 1, result, 0, result.Length);
             return result;
         }
         public virtual byte[] get_name() { return dn(this); }
