@@ -49,39 +49,20 @@ public sealed partial class parse_tree_pkg {
                         if (target is parse_tree.array_2d_ref_expon) {
                             lexer.token id = target is parse_tree.array_2d_ref_expon ? ((parse_tree.array_2d_ref_expon)target).id : null;
                             {
-                                byte[] text_ptr1 = lexer_pkg.get_text();
-                                byte[] arr = text_ptr1;
-                                // Wraps the lexer text as a 1-based string, first = 1 and last =
-                                // length, so token positions can be checked and copied against it.
-                                mgnat.adalib.standard.access_string Acc = new mgnat.adalib.standard.access_string {
-                                    first = (1),
-                                    last = (arr.Length),
-                                    all = (arr)
-                                };
-                                mgnat.adalib.standard.access_string text = Acc;
-                                int first1 = text.first;
-                                int last = text.last;
+                                byte[] text = lexer_pkg.get_text();
+                                // Token positions are 1-based in the lexer text.
                                 // An empty token (finish < start) skips the bounds check and
                                 // produces a zero-length name.
                                 if (!((id.finish < id.start))) {
-                                    if (((id.start < first1) || (id.finish > last)))
+                                    if (((id.start < 1) || (id.finish > text.Length)))
                                         throw new global::System.Exception("parse_tree.adb:1681");
                                 }
-                                int name_first = id.start;
-                                int name_last = id.finish;
                                 // The token span is inclusive. For example, start 5 and finish 7
-                                // give length 3, and the copy reads from array index 4 (5 -
-                                // first).
-                                int length = ((name_last) - (name_first));
+                                // give length 3, and the copy reads from array index 4 (5 - 1).
                                 // Clamped at zero, so a reversed span allocates an empty array
                                 // instead of throwing.
-                                length = (((length + 1) < (0)) ? (0) : (length + 1));
-                                byte[] name_ptr = new byte[length];
-                                {
-                                    mgnat.adalib.standard.access_string source = Acc;
-                                    System.Array.Copy((System.Array)source.all, name_first - source.first, (System.Array)name_ptr, (int)(0),
-                                                      (int)name_ptr.Length);
-                                }
+                                byte[] name_ptr = new byte[System.Math.Max(id.finish - id.start + 1, 0)];
+                                System.Array.Copy(text, id.start - 1, name_ptr, 0, name_ptr.Length);
                                 name = mgnat.adalib.GNAT_libc.to_string_with_null(name_ptr);
                                 if (gen == null) throw new global::System.Exception("parse_tree.adb:1682");
                                 // The first index is emitted between Start and Between_Indices,
@@ -114,32 +95,15 @@ public sealed partial class parse_tree_pkg {
                             }
                         } else if (target is parse_tree.array_ref_expon) {
                             lexer.token id1 = target is parse_tree.array_ref_expon ? ((parse_tree.array_ref_expon)target).id : null;
-                            byte[] text_ptr = lexer_pkg.get_text();
-                            byte[] arr1 = text_ptr;
-                            mgnat.adalib.standard.access_string Acc1 = new mgnat.adalib.standard.access_string {
-                                first = (1),
-                                last = (arr1.Length),
-                                all = (arr1)
-                            };
-                            mgnat.adalib.standard.access_string text1 = Acc1;
-                            int first = text1.first;
-                            int last1 = text1.last;
+                            byte[] text = lexer_pkg.get_text();
                             // Same 1-based span check as in the 2-D branch. A token outside the
                             // lexer text ends in the generic runtime_error.
                             if (!((id1.finish < id1.start))) {
-                                if (((id1.start < first) || (id1.finish > last1)))
+                                if (((id1.start < 1) || (id1.finish > text.Length)))
                                     throw new global::System.Exception("parse_tree.adb:1691");
                             }
-                            int name_first1 = id1.start;
-                            int name_last1 = id1.finish;
-                            int length1 = ((name_last1) - (name_first1));
-                            length1 = (((length1 + 1) < (0)) ? (0) : (length1 + 1));
-                            byte[] name_ptr1 = new byte[length1];
-                            {
-                                mgnat.adalib.standard.access_string source1 = Acc1;
-                                System.Array.Copy((System.Array)source1.all, name_first1 - source1.first, (System.Array)name_ptr1, (int)(0),
-                                                  (int)name_ptr1.Length);
-                            }
+                            byte[] name_ptr1 = new byte[System.Math.Max(id1.finish - id1.start + 1, 0)];
+                            System.Array.Copy(text, id1.start - 1, name_ptr1, 0, name_ptr1.Length);
                             name = mgnat.adalib.GNAT_libc.to_string_with_null(name_ptr1);
                             if (gen == null) throw new global::System.Exception("parse_tree.adb:1692");
                             // The single index is emitted between Assignment_Start and
@@ -166,30 +130,13 @@ public sealed partial class parse_tree_pkg {
                                 throw new global::System.Exception("parse_tree.adb:1698");
                             }
                             lexer.token id2 = target is parse_tree.id_expon ? ((parse_tree.id_expon)target).id : null;
-                            byte[] text_ptr2 = lexer_pkg.get_text();
-                            byte[] arr2 = text_ptr2;
-                            mgnat.adalib.standard.access_string Acc2 = new mgnat.adalib.standard.access_string {
-                                first = (1),
-                                last = (arr2.Length),
-                                all = (arr2)
-                            };
-                            mgnat.adalib.standard.access_string text2 = Acc2;
-                            int first2 = text2.first;
-                            int last2 = text2.last;
+                            byte[] text = lexer_pkg.get_text();
                             if (!((id2.finish < id2.start))) {
-                                if (((id2.start < first2) || (id2.finish > last2)))
+                                if (((id2.start < 1) || (id2.finish > text.Length)))
                                     throw new global::System.Exception("parse_tree.adb:1699");
                             }
-                            int name_first2 = id2.start;
-                            int name_last2 = id2.finish;
-                            int length2 = ((name_last2) - (name_first2));
-                            length2 = (((length2 + 1) < (0)) ? (0) : (length2 + 1));
-                            byte[] name_ptr2 = new byte[length2];
-                            {
-                                mgnat.adalib.standard.access_string source2 = Acc2;
-                                System.Array.Copy((System.Array)source2.all, name_first2 - source2.first, (System.Array)name_ptr2, (int)(0),
-                                                  (int)name_ptr2.Length);
-                            }
+                            byte[] name_ptr2 = new byte[System.Math.Max(id2.finish - id2.start + 1, 0)];
+                            System.Array.Copy(text, id2.start - 1, name_ptr2, 0, name_ptr2.Length);
                             name = mgnat.adalib.GNAT_libc.to_string_with_null(name_ptr2);
                             if (gen == null) throw new global::System.Exception("parse_tree.adb:1700");
                             // A plain variable has no index. The query call sits directly between
