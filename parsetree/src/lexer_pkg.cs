@@ -367,7 +367,7 @@ public sealed class lexer_pkg {
                     }
                     message = new byte[42];
                     GNAT_libc.getBytes("Bad character, expected something like 'x'", 0, 42, message, 0);
-                    ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 42);
+                    ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 42);
                     break;
                 }
             // Scans a string literal. A doubled quote ("") stands for one quote inside the string
@@ -412,7 +412,7 @@ public sealed class lexer_pkg {
                 if (current_location > unbounded_string.__n48884627fe67e4003717d76f(current_string)) {
                     message = new byte[28];
                     GNAT_libc.getBytes("missing closing \" for string", 0, 28, message, 0);
-                    ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 28);
+                    ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 28);
                 }
                 // Steps over the closing quote, so the token runs from the opening quote to the
                 // closing quote inclusive.
@@ -482,7 +482,7 @@ public sealed class lexer_pkg {
                 }
                 message = new byte[20];
                 GNAT_libc.getBytes("expected !=, found !", 0, 20, message, 0);
-                ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 20);
+                ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 20);
                 break;
             // /= is a second spelling of NOT_EQUAL. A plain / is division.
             case '/':
@@ -556,7 +556,7 @@ public sealed class lexer_pkg {
                 }
                 message = new byte[20];
                 GNAT_libc.getBytes("expected &&, found &", 0, 20, message, 0);
-                ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 20);
+                ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 20);
                 break;
             case '|':
                 if (current_location <= unbounded_string.__n48884627fe67e4003717d76f(current_string) && unbounded_string.__n7f06c3cb0a4be2f54b2814c3(current_string, current_location) == '|') {
@@ -573,7 +573,7 @@ public sealed class lexer_pkg {
                 }
                 message = new byte[20];
                 GNAT_libc.getBytes("expected ||, found |", 0, 20, message, 0);
-                ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 20);
+                ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 20);
                 break;
             // A colon is only valid as part of :=.
             case ':':
@@ -591,7 +591,7 @@ public sealed class lexer_pkg {
                 }
                 message = new byte[16];
                 GNAT_libc.getBytes(": is not allowed", 0, 16, message, 0);
-                ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 16);
+                ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 16);
                 break;
             case '>':
                 if (current_location <= unbounded_string.__n48884627fe67e4003717d76f(current_string) && unbounded_string.__n7f06c3cb0a4be2f54b2814c3(current_string, current_location) == '=') {
@@ -771,7 +771,7 @@ public sealed class lexer_pkg {
                         if (has_decimal_point) {
                             message = new byte[29];
                             GNAT_libc.getBytes("number has two decimal points", 0, 29, message, 0);
-                            ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 29);
+                            ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 29);
                         } else
                             has_decimal_point = true;
                     } else {
@@ -792,11 +792,11 @@ public sealed class lexer_pkg {
                     if (current_location == start + 1) {
                         message = new byte[42];
                         GNAT_libc.getBytes("decimal point can only be used in a number", 0, 42, message, 0);
-                        ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 42);
+                        ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 42);
                     } else {
                         message = new byte[37];
                         GNAT_libc.getBytes("number may not end with decimal point", 0, 37, message, 0);
-                        ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 37);
+                        ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 37);
                     }
                 }
                 result = new lexer.token();
@@ -809,7 +809,7 @@ public sealed class lexer_pkg {
             case '_':
                 message = new byte[33];
                 GNAT_libc.getBytes("identifier can not begin with '_'", 0, 33, message, 0);
-                ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), message, 1, 33);
+                ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), message, 1, 33);
                 break;
             default:
                 message = new byte[26];
@@ -818,7 +818,7 @@ public sealed class lexer_pkg {
                 GNAT_libc.getBytes("'", 0, 1, quote, 0);
                 // The message quotes the offending byte, for example found invalid character: '#'.
                 byte[] full_message = system.string_ops_concat_3_pkg.str_concat_3(message, 1, 26, new byte[] { c }, 1, 1, quote, 1, 1);
-                ada.exceptions_pkg.raise_exception_always(new lexer.bad_token().GetType(), full_message, 1, full_message.Length);
+                ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_token), full_message, 1, full_message.Length);
                 break;
             }
         } catch (Exception ex) {
@@ -879,7 +879,7 @@ public sealed class lexer_pkg {
                 byte[] parameters = new byte[12];
                 GNAT_libc.getBytes(" parameters.", 0, 12, parameters, 0);
                 byte[] message = system.string_ops_concat_4_pkg.str_concat_4(proc_name, proc_name__first, proc_name__last, should_have, 1, 12, expected_count, 1, expected_count.Length, parameters, 1, 12);
-                ada.exceptions_pkg.raise_exception_always(new lexer.bad_count().GetType(), message, 1, message.Length);
+                ada.exceptions_pkg.raise_exception_always(typeof(lexer.bad_count), message, 1, message.Length);
             } catch (Exception ex) {
                 system.soft_links_pkg.update_exception.Invoke(ex);
                 Acc occurrence = new Acc();

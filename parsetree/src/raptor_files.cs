@@ -49,7 +49,7 @@ public sealed class raptor_files_pkg
                 if (current_input_name == null) throw new constraint_error("raptor_files.adb:342");
                 if (filename.ToLower() == current_input_name.ToLower())
                 {
-                    Type id = (new ada.io_exceptions.status_error()).GetType();
+                    Type id = typeof(ada.io_exceptions.status_error);
                     byte[] prefix = new byte[33];
                     GNAT_libc.getBytes("Input was already redirected to: ", 0, 33, prefix, 0);
                     byte[] name = new byte[filename.Length];
@@ -80,7 +80,7 @@ public sealed class raptor_files_pkg
                     system.soft_links_pkg.update_exception(error);
                     try
                     {
-                        Type id = (new ada.io_exceptions.name_error()).GetType();
+                        Type id = typeof(ada.io_exceptions.name_error);
                         byte[] prefix = new byte[29];
                         GNAT_libc.getBytes("Unable to redirect input to: ", 0, 29, prefix, 0);
                         byte[] name = new byte[filename.Length];
@@ -164,7 +164,7 @@ public sealed class raptor_files_pkg
                 if (current_output_name == null) throw new constraint_error("raptor_files.adb:369");
                 if (filename.ToLower() == current_output_name.ToLower())
                 {
-                    Type id = (new ada.io_exceptions.status_error()).GetType();
+                    Type id = typeof(ada.io_exceptions.status_error);
                     byte[] prefix = new byte[34];
                     GNAT_libc.getBytes("Output was already redirected to: ", 0, 34, prefix, 0);
                     byte[] name = new byte[filename.Length];
@@ -195,7 +195,7 @@ public sealed class raptor_files_pkg
                     system.soft_links_pkg.update_exception(error);
                     try
                     {
-                        Type id = (new ada.io_exceptions.name_error()).GetType();
+                        Type id = typeof(ada.io_exceptions.name_error);
                         byte[] prefix = new byte[30];
                         GNAT_libc.getBytes("Unable to redirect output to: ", 0, 30, prefix, 0);
                         byte[] name = new byte[filename.Length];
@@ -380,7 +380,7 @@ public sealed class raptor_files_pkg
         catch (ada.io_exceptions.end_error end)
         {
             system.soft_links_pkg.update_exception(end);
-            Type id = (new ada.io_exceptions.end_error()).GetType();
+            Type id = typeof(ada.io_exceptions.end_error);
             byte[] message = new byte[35];
             GNAT_libc.getBytes("Attempted to read past end of file.", 0, 35, message, 0);
             ada.exceptions_pkg.raise_exception_always(id, message, 1, 35);
@@ -491,14 +491,14 @@ public sealed class raptor_files_pkg
         // status_error.
         if (process_redirected)
         {
-            Type id = (new ada.io_exceptions.status_error()).GetType();
+            Type id = typeof(ada.io_exceptions.status_error);
             byte[] message = new byte[41];
             GNAT_libc.getBytes("Output was already redirected to process.", 0, 41, message, 0);
             ada.exceptions_pkg.raise_exception_always(id, message, 1, 41);
         }
         if (network_is_redirected)
         {
-            Type id = (new ada.io_exceptions.status_error()).GetType();
+            Type id = typeof(ada.io_exceptions.status_error);
             byte[] message = new byte[41];
             GNAT_libc.getBytes("Output was already redirected to network.", 0, 41, message, 0);
             ada.exceptions_pkg.raise_exception_always(id, message, 1, 41);
@@ -553,14 +553,14 @@ public sealed class raptor_files_pkg
     {
         if (network_is_redirected)
         {
-            Type id = (new ada.io_exceptions.status_error()).GetType();
+            Type id = typeof(ada.io_exceptions.status_error);
             byte[] message = new byte[41];
             GNAT_libc.getBytes("Output was already redirected to network.", 0, 41, message, 0);
             ada.exceptions_pkg.raise_exception_always(id, message, 1, 41);
         }
         if (process_redirected)
         {
-            Type id = (new ada.io_exceptions.status_error()).GetType();
+            Type id = typeof(ada.io_exceptions.status_error);
             byte[] message = new byte[41];
             GNAT_libc.getBytes("Output was already redirected to process.", 0, 41, message, 0);
             ada.exceptions_pkg.raise_exception_always(id, message, 1, 41);

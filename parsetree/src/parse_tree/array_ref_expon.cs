@@ -100,7 +100,7 @@ namespace parse_tree
 				// value's full image followed by the fixed 44-byte suffix.
 				if (!numbers_pkg.is_integer(index_value))
 				{
-					var error_type = new runtime_error().GetType();
+					var error_type = typeof(runtime_error);
 					var image = numbers_pkg.long_float_full_image(numbers_pkg.long_float_of(index_value));
 					var suffix = new byte[44];
 					GNAT_libc.getBytes(" not a valid array location--must be integer", 0, 44, suffix, 0);

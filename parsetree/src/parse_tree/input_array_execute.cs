@@ -18,7 +18,7 @@ public static void execute( input_array b, String prompt ) {
                byte[] suffix = new byte[44];
                mgnat.adalib.GNAT_libc.getBytes(" not a valid array location--must be integer", 0, 44, suffix, 0);
                byte[] message = system.string_ops_pkg.str_concat(image, 1, image.Length, suffix, 1, 44);
-               ada.exceptions_pkg.raise_exception_always(new runtime_error().GetType(), message, 1, message.Length);
+               ada.exceptions_pkg.raise_exception_always(typeof(runtime_error), message, 1, message.Length);
           }
           raptor.Runtime.setArrayElement(name, numbers_pkg.integer_of(index), ada_runtime_pkg.prompt_dialog(prompt, false));
           execute__clean(__AR_SL);

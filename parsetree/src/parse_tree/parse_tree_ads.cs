@@ -397,7 +397,7 @@ public class expr_output : output {
         if (id_token.finish >= id_token.start) if (id_token.start < _y.first || id_token.finish > _y.last) throw new mgnat.adalib.constraint_error("parse_tree.adb:1506");
         int _r3_first = id_token.start;
         int _r3_last = id_token.finish;
-        Type _r4 = new runtime_error().GetType();
+        Type _r4 = typeof(runtime_error);
         var _r3 = _r3_last - _r3_first + 1;
         if (_r3 < 0) _r3 = 0;
         var _r1 = new byte[_r3];
@@ -425,7 +425,7 @@ public class expr_output : output {
           if (id_token.finish >= id_token.start) if (id_token.start < _y.first || id_token.finish > _y.last) throw new mgnat.adalib.constraint_error("parse_tree.adb:1510");
           int _r12_first = id_token.start;
           int _r12_last = id_token.finish;
-          Type _r22 = new runtime_error().GetType();
+          Type _r22 = typeof(runtime_error);
           var _r21 = _r12_last - _r12_first + 1;
           if (_r21 < 0) _r21 = 0;
           var _r13 = new byte[_r21];
