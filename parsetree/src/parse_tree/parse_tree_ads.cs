@@ -385,75 +385,52 @@ public class expr_output : output {
         if (expon_node == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1504");
         if (!(expon_node is array_2d_ref_expon)) throw new mgnat.adalib.constraint_error("parse_tree.adb:1504");
         id_token = ((array_2d_ref_expon)expon_node).id;
-        var _y = new mgnat.adalib.standard.access_string();
         byte[] _chars = lexer_pkg.get_text();
-        _y.first = 1;
-        _y.last = _chars.Length;
-        _y.all = _chars;
-        if (id_token == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1506");
         if (id_token == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1506");
         // A non-empty token range must lie inside the lexer text, which is indexed from 1. An
         // empty range (finish < start) skips the check and produces an empty name.
-        if (id_token.finish >= id_token.start) if (id_token.start < _y.first || id_token.finish > _y.last) throw new mgnat.adalib.constraint_error("parse_tree.adb:1506");
-        int _r3_first = id_token.start;
-        int _r3_last = id_token.finish;
-        Type _r4 = typeof(runtime_error);
-        var _r3 = _r3_last - _r3_first + 1;
-        if (_r3 < 0) _r3 = 0;
-        var _r1 = new byte[_r3];
+        if (id_token.finish >= id_token.start) if (id_token.start < 1 || id_token.finish > _chars.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:1506");
+        int name_first = id_token.start;
+        int name_last = id_token.finish;
+        var name = new byte[Math.Max(name_last - name_first + 1, 0)];
         // Token positions are 1-based, while the array is 0-based. Worked example: start = 5 and
         // finish = 7 copy 3 bytes from index 4.
-        Array.Copy(_y.all, _r3_first - _y.first, _r1, 0, _r1.Length);
-        var _msg = system.string_ops_pkg.str_concat(_r1, _r3_first, _r3_last, new byte[]{32, 115, 104, 111, 117, 108, 100, 32, 110, 111, 116, 32, 104, 97, 118, 101, 32, 91, 44, 93}, 1, 20);
+        Array.Copy(_chars, name_first - 1, name, 0, name.Length);
+        var _msg = system.string_ops_pkg.str_concat(name, name_first, name_last, new byte[]{32, 115, 104, 111, 117, 108, 100, 32, 110, 111, 116, 32, 104, 97, 118, 101, 32, 91, 44, 93}, 1, 20);
         // The message is the identifier text followed by the fixed suffix above. It is raised as
         // runtime_error rather than constraint_error, so callers can tell a user-facing error from
         // a malformed tree.
-        ada.exceptions_pkg.raise_exception_always(_r4, _msg, 1, _msg.Length);
+        ada.exceptions_pkg.raise_exception_always(typeof(runtime_error), _msg, 1, _msg.Length);
       } else {
         if (expon_node == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1507");
         if (expon_node is array_ref_expon) {
           if (expon_node == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1508");
           if (!(expon_node is array_ref_expon)) throw new mgnat.adalib.constraint_error("parse_tree.adb:1508");
           id_token = ((array_ref_expon)expon_node).id;
-          var _y = new mgnat.adalib.standard.access_string();
           byte[] _chars = lexer_pkg.get_text();
-          _y.first = 1;
-          _y.last = _chars.Length;
-          _y.all = _chars;
           if (id_token == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1510");
-          if (id_token == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1510");
-          if (id_token.finish >= id_token.start) if (id_token.start < _y.first || id_token.finish > _y.last) throw new mgnat.adalib.constraint_error("parse_tree.adb:1510");
-          int _r12_first = id_token.start;
-          int _r12_last = id_token.finish;
-          Type _r22 = typeof(runtime_error);
-          var _r21 = _r12_last - _r12_first + 1;
-          if (_r21 < 0) _r21 = 0;
-          var _r13 = new byte[_r21];
-          Array.Copy(_y.all, _r12_first - _y.first, _r13, 0, _r13.Length);
-          var _msg = system.string_ops_pkg.str_concat(_r13, _r12_first, _r12_last, new byte[]{32, 115, 104, 111, 117, 108, 100, 32, 110, 111, 116, 32, 104, 97, 118, 101, 32, 91, 93}, 1, 19);
-          ada.exceptions_pkg.raise_exception_always(_r22, _msg, 1, _msg.Length);
+          if (id_token.finish >= id_token.start) if (id_token.start < 1 || id_token.finish > _chars.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:1510");
+          int name_first = id_token.start;
+          int name_last = id_token.finish;
+          var name = new byte[Math.Max(name_last - name_first + 1, 0)];
+          Array.Copy(_chars, name_first - 1, name, 0, name.Length);
+          var _msg = system.string_ops_pkg.str_concat(name, name_first, name_last, new byte[]{32, 115, 104, 111, 117, 108, 100, 32, 110, 111, 116, 32, 104, 97, 118, 101, 32, 91, 93}, 1, 19);
+          ada.exceptions_pkg.raise_exception_always(typeof(runtime_error), _msg, 1, _msg.Length);
         } else {
           if (expon_node == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1512");
           if (!(expon_node is id_expon)) throw new mgnat.adalib.constraint_error("parse_tree.adb:1512");
           id_token = ((id_expon)expon_node).id;
           try {
-            var _y = new mgnat.adalib.standard.access_string();
             byte[] _chars = lexer_pkg.get_text();
-            _y.first = 1;
-            _y.last = _chars.Length;
-            _y.all = _chars;
             if (id_token == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1513");
-            if (id_token == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1513");
-            if (id_token.finish >= id_token.start) if (id_token.start < _y.first || id_token.finish > _y.last) throw new mgnat.adalib.constraint_error("parse_tree.adb:1513");
-            int _r31_first = id_token.start;
-            int _r31_last = id_token.finish;
-            var _r40 = _r31_last - _r31_first + 1;
-            if (_r40 < 0) _r40 = 0;
-            var _r32 = new byte[_r40];
-            Array.Copy(_y.all, _r31_first - _y.first, _r32, 0, _r32.Length);
+            if (id_token.finish >= id_token.start) if (id_token.start < 1 || id_token.finish > _chars.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:1513");
+            int name_first = id_token.start;
+            int name_last = id_token.finish;
+            var name = new byte[Math.Max(name_last - name_first + 1, 0)];
+            Array.Copy(_chars, name_first - 1, name, 0, name.Length);
             // The name is upper-cased, so callers receive the same string however the student
             // wrote the variable.
-            string _ir34 = mgnat.adalib.GNAT_libc.to_string_with_null(ada.characters.handling_pkg.to_upper__2(_r32, _r31_first, _r31_last));
+            string _ir34 = mgnat.adalib.GNAT_libc.to_string_with_null(ada.characters.handling_pkg.to_upper__2(name, name_first, name_last));
             parse_tree_pkg.get_string_B890b__clean(frame);
             return _ir34;
           } catch (Exception e8) {
