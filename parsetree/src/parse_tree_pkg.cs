@@ -49,20 +49,7 @@ public sealed partial class parse_tree_pkg {
                         if (target is parse_tree.array_2d_ref_expon) {
                             lexer.token id = target is parse_tree.array_2d_ref_expon ? ((parse_tree.array_2d_ref_expon)target).id : null;
                             {
-                                byte[] text = lexer_pkg.get_text();
-                                // Token positions are 1-based in the lexer text.
-                                // An empty token (finish < start) skips the bounds check and
-                                // produces a zero-length name.
-                                if (!((id.finish < id.start))) {
-                                    if (((id.start < 1) || (id.finish > text.Length)))
-                                        throw new global::System.Exception("parse_tree.adb:1681");
-                                }
-                                // The token span is inclusive. For example, start 5 and finish 7
-                                // give length 3, and the copy reads from array index 4 (5 - 1).
-                                // Clamped at zero, so a reversed span allocates an empty array
-                                // instead of throwing.
-                                byte[] name_ptr = new byte[System.Math.Max(id.finish - id.start + 1, 0)];
-                                System.Array.Copy(text, id.start - 1, name_ptr, 0, name_ptr.Length);
+                                byte[] name_ptr = token_text(id, 0, "parse_tree.adb:1681");
                                 name = mgnat.adalib.GNAT_libc.to_string_with_null(name_ptr);
                                 if (gen == null) throw new global::System.Exception("parse_tree.adb:1682");
                                 // The first index is emitted between Start and Between_Indices,
@@ -95,15 +82,7 @@ public sealed partial class parse_tree_pkg {
                             }
                         } else if (target is parse_tree.array_ref_expon) {
                             lexer.token id1 = target is parse_tree.array_ref_expon ? ((parse_tree.array_ref_expon)target).id : null;
-                            byte[] text = lexer_pkg.get_text();
-                            // Same 1-based span check as in the 2-D branch. A token outside the
-                            // lexer text ends in the generic runtime_error.
-                            if (!((id1.finish < id1.start))) {
-                                if (((id1.start < 1) || (id1.finish > text.Length)))
-                                    throw new global::System.Exception("parse_tree.adb:1691");
-                            }
-                            byte[] name_ptr1 = new byte[System.Math.Max(id1.finish - id1.start + 1, 0)];
-                            System.Array.Copy(text, id1.start - 1, name_ptr1, 0, name_ptr1.Length);
+                            byte[] name_ptr1 = token_text(id1, 0, "parse_tree.adb:1691");
                             name = mgnat.adalib.GNAT_libc.to_string_with_null(name_ptr1);
                             if (gen == null) throw new global::System.Exception("parse_tree.adb:1692");
                             // The single index is emitted between Assignment_Start and
@@ -130,13 +109,7 @@ public sealed partial class parse_tree_pkg {
                                 throw new global::System.Exception("parse_tree.adb:1698");
                             }
                             lexer.token id2 = target is parse_tree.id_expon ? ((parse_tree.id_expon)target).id : null;
-                            byte[] text = lexer_pkg.get_text();
-                            if (!((id2.finish < id2.start))) {
-                                if (((id2.start < 1) || (id2.finish > text.Length)))
-                                    throw new global::System.Exception("parse_tree.adb:1699");
-                            }
-                            byte[] name_ptr2 = new byte[System.Math.Max(id2.finish - id2.start + 1, 0)];
-                            System.Array.Copy(text, id2.start - 1, name_ptr2, 0, name_ptr2.Length);
+                            byte[] name_ptr2 = token_text(id2, 0, "parse_tree.adb:1699");
                             name = mgnat.adalib.GNAT_libc.to_string_with_null(name_ptr2);
                             if (gen == null) throw new global::System.Exception("parse_tree.adb:1700");
                             // A plain variable has no index. The query call sits directly between

@@ -79,6 +79,23 @@ public sealed partial class parse_tree_pkg {
     }
 
     /// <summary>
+    /// The bytes of the token's text in the lexer buffer, less trim characters at each end. A null
+    /// token, or a non-empty span outside the lexer text, raises constraint_error tagged with the
+    /// caller's check label; an empty span (finish < start) gives an empty array.
+    /// </summary>
+    public static byte[] token_text(lexer.token t, int trim, string check) {
+        byte[] text = lexer_pkg.get_text();
+        if (t == null) throw new mgnat.adalib.constraint_error(check);
+        int first = t.start + trim;
+        int last = t.finish - trim;
+        if (last >= first && (first < 1 || last > text.Length))
+            throw new mgnat.adalib.constraint_error(check);
+        byte[] slice = new byte[Math.Max(last - first + 1, 0)];
+        Array.Copy(text, first - 1, slice, 0, slice.Length);
+        return slice;
+    }
+
+    /// <summary>
     /// The text of a string literal's inside s (first .. last): a doubled quote stands for one.
     /// </summary>
     public static byte[] dequote(byte[] s, int first, int last) {

@@ -26,21 +26,6 @@ return _result;
 }
 public override parseable _deep_clone() { return _deep_copy(null,this); }
 
-//  Bytes of the token's text in the lexer buffer, less trim characters at each end.
-private static byte[] token_text( lexer.token t, int trim, string check )
-{
-     byte[] text = lexer_pkg.get_text();
-     // A null token raises constraint_error tagged with the caller's check label, not a
-     // NullReferenceException.
-     if (t == null) throw new mgnat.adalib.constraint_error(check);
-     int first = t.start + trim;
-     int last = t.finish - trim;
-     if (last >= first && (first < 1 || last > text.Length))
-          throw new mgnat.adalib.constraint_error(check);
-     byte[] slice = new byte[Math.Max(last - first + 1, 0)];
-     Array.Copy(text, first - 1, slice, 0, slice.Length);
-     return slice;
-}
    
 #region execute 
 public override void execute(String prompt) { execute(this, prompt); }
@@ -60,7 +45,7 @@ public static void emit_code( input_array b, generate_interface.typ gen, int gen
                     string name_Hlp = null;
 
                     name = b.id;
-                    name_Hlp = mgnat.adalib.GNAT_libc.to_string_with_null(token_text(name, 0, "parse_tree.adb:3044"));
+                    name_Hlp = mgnat.adalib.GNAT_libc.to_string_with_null(parse_tree_pkg.token_text(name, 0, "parse_tree.adb:3044"));
                     // gen must be non-null and genF must be zero or less. Both checks run before
                     // any code is emitted, so a failure leaves no partial output.
                     if (gen == null)
@@ -108,7 +93,7 @@ public static void compile_pass1( input_array b, generate_interface.typ gen, int
                     string name_Hlp = null;
 
                     name = b.id;
-                    name_Hlp = mgnat.adalib.GNAT_libc.to_string_with_null(token_text(name, 0, "parse_tree.adb:3519"));
+                    name_Hlp = mgnat.adalib.GNAT_libc.to_string_with_null(parse_tree_pkg.token_text(name, 0, "parse_tree.adb:3519"));
                     // A null reference is a constraint_error here. The reference's own pass 1 runs
                     // before the name is declared.
                     if(b.reference == null)
@@ -119,7 +104,7 @@ public static void compile_pass1( input_array b, generate_interface.typ gen, int
                     // count as one declaration. The array is declared only when
                     // Start_New_Declaration returns false.
                     new_line = !raptor.Compile_Helpers.Start_New_Declaration(mgnat.adalib.GNAT_libc.to_string_with_null(
-                         ada.characters.handling_pkg.to_upper__2(token_text(name, 0, "parse_tree.adb:3522"), name.start, name.finish)));
+                         ada.characters.handling_pkg.to_upper__2(parse_tree_pkg.token_text(name, 0, "parse_tree.adb:3522"), name.start, name.finish)));
                     if(new_line)
                     {
                          if(gen == null)

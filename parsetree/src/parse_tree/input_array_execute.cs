@@ -9,7 +9,7 @@ public partial class input_array
 public static void execute( input_array b, String prompt ) {
      __AR_parse_tree.execute_class24 __AR_SL = new __AR_parse_tree.execute_class24();
      try {
-          string name = mgnat.adalib.GNAT_libc.to_string_with_null(token_text(b.id, 0, "parse_tree.adb:1540"));
+          string name = mgnat.adalib.GNAT_libc.to_string_with_null(parse_tree_pkg.token_text(b.id, 0, "parse_tree.adb:1540"));
           if (b.reference == null)
                throw new mgnat.adalib.constraint_error("parse_tree.adb:1541");
           numbers.value index = b.reference.execute();

@@ -44,18 +44,7 @@ namespace parse_tree
                 lexer.token id = null;
                 id = proc.id;
                 // Token positions are 1-based in the lexer text.
-                byte[] text = lexer_pkg.get_text();
-                if (id == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:660");
-                // A non-empty token span must lie inside the lexer text bounds 1..Length, or
-                // constraint_error is raised. An empty span (finish < start) skips this check and
-                // yields an empty name.
-                if (id.finish >= id.start) if (id.start < 1 || id.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:660");
-                // Inclusive span length, clamped to 0 for empty spans. For example, start 5 and
-                // finish 8 give 4 bytes.
-                byte[] name = new byte[Math.Max(id.finish - id.start + 1, 0)];
-                // The span's 1-based start is converted to a 0-based array index by subtracting
-                // 1. With start 5, the copy begins at index 4.
-                System.Array.Copy(text, id.start - 1, name, 0, name.Length);
+                byte[] name = parse_tree_pkg.token_text(id, 0, "parse_tree.adb:660");
                 raptor.Plugins.Invoke(mgnat.adalib.GNAT_libc.to_string_with_null(name), proc.param_list);
                 execute__clean(frame);
             } catch (Exception E) {
@@ -82,11 +71,7 @@ namespace parse_tree
                 lexer.token id = null;
                 string nm = null;
                 id = proc.id;
-                byte[] text = lexer_pkg.get_text();
-                if (id == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:2418");
-                if (id.finish >= id.start) if (id.start < 1 || id.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:2418");
-                byte[] name = new byte[Math.Max(id.finish - id.start + 1, 0)];
-                System.Array.Copy(text, id.start - 1, name, 0, name.Length);
+                byte[] name = parse_tree_pkg.token_text(id, 0, "parse_tree.adb:2418");
                 nm = mgnat.adalib.GNAT_libc.to_string_with_null(name);
                 // A null generator raises constraint_error after the name has already been
                 // extracted.
@@ -228,15 +213,7 @@ namespace parse_tree
             try {
                 lexer.token id = null;
                 id = proc.id;
-                byte[] text = lexer_pkg.get_text();
-                if (id == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:668");
-                // Same bounds rule: only a non-empty span is checked against 1..Length of the
-                // lexer text.
-                if (id.finish >= id.start) if (id.start < 1 || id.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:668");
-                // Inclusive length, clamped to 0. For example, start 3 and finish 3 give one byte.
-                byte[] name = new byte[Math.Max(id.finish - id.start + 1, 0)];
-                // Offset is start - 1, because token positions are 1-based.
-                System.Array.Copy(text, id.start - 1, name, 0, name.Length);
+                byte[] name = parse_tree_pkg.token_text(id, 0, "parse_tree.adb:668");
                 raptor.Step_Helpers.Invoke_Tab_Procedure(mgnat.adalib.GNAT_libc.to_string_with_null(name), proc.param_list);
                 execute__clean(frame);
             } catch (Exception E) {
@@ -383,14 +360,7 @@ namespace parse_tree
         public static byte[] df(assignment a) {
             lexer.token t = null;
             t = a.id;
-            byte[] text = lexer_pkg.get_text();
-            if (t == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:3552");
-            // Only non-empty spans are range-checked. An empty span returns a zero-length array.
-            if (t.finish >= t.start) if (t.start < 1 || t.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:3552");
-            // Inclusive length, clamped to 0. For example, start 7 and finish 10 give 4 bytes.
-            byte[] result = new byte[Math.Max(t.finish - t.start + 1, 0)];
-            // Converts the 1-based start to an array offset. For example, start 7 gives offset 6.
-            System.Array.Copy(text, t.start - 1, result, 0, result.Length);
+            byte[] result = parse_tree_pkg.token_text(t, 0, "parse_tree.adb:3552");
             return result;
         }
         public virtual byte[] get_name() { return df(this); }
@@ -494,15 +464,7 @@ namespace parse_tree
         public static byte[] dn(procedure_call p) {
             lexer.token t = null;
             t = p.id;
-            byte[] text = lexer_pkg.get_text();
-            if (t == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:686");
-            // Out-of-range non-empty spans raise constraint_error. An empty span gives an empty
-            // result.
-            if (t.finish >= t.start) if (t.start < 1 || t.finish > text.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:686");
-            // Inclusive length, clamped at 0. For example, start 2 and finish 6 give 5 bytes.
-            byte[] result = new byte[Math.Max(t.finish - t.start + 1, 0)];
-            // Array offset equals start minus 1, because token positions are 1-based.
-            System.Array.Copy(text, t.start - 1, result, 0, result.Length);
+            byte[] result = parse_tree_pkg.token_text(t, 0, "parse_tree.adb:686");
             return result;
         }
         public virtual byte[] get_name() { return dn(this); }

@@ -385,17 +385,9 @@ public class expr_output : output {
         if (expon_node == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1504");
         if (!(expon_node is array_2d_ref_expon)) throw new mgnat.adalib.constraint_error("parse_tree.adb:1504");
         id_token = ((array_2d_ref_expon)expon_node).id;
-        byte[] _chars = lexer_pkg.get_text();
-        if (id_token == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1506");
-        // A non-empty token range must lie inside the lexer text, which is indexed from 1. An
-        // empty range (finish < start) skips the check and produces an empty name.
-        if (id_token.finish >= id_token.start) if (id_token.start < 1 || id_token.finish > _chars.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:1506");
+        var name = parse_tree_pkg.token_text(id_token, 0, "parse_tree.adb:1506");
         int name_first = id_token.start;
         int name_last = id_token.finish;
-        var name = new byte[Math.Max(name_last - name_first + 1, 0)];
-        // Token positions are 1-based, while the array is 0-based. Worked example: start = 5 and
-        // finish = 7 copy 3 bytes from index 4.
-        Array.Copy(_chars, name_first - 1, name, 0, name.Length);
         var _msg = system.string_ops_pkg.str_concat(name, name_first, name_last, new byte[]{32, 115, 104, 111, 117, 108, 100, 32, 110, 111, 116, 32, 104, 97, 118, 101, 32, 91, 44, 93}, 1, 20);
         // The message is the identifier text followed by the fixed suffix above. It is raised as
         // runtime_error rather than constraint_error, so callers can tell a user-facing error from
@@ -407,13 +399,9 @@ public class expr_output : output {
           if (expon_node == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1508");
           if (!(expon_node is array_ref_expon)) throw new mgnat.adalib.constraint_error("parse_tree.adb:1508");
           id_token = ((array_ref_expon)expon_node).id;
-          byte[] _chars = lexer_pkg.get_text();
-          if (id_token == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1510");
-          if (id_token.finish >= id_token.start) if (id_token.start < 1 || id_token.finish > _chars.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:1510");
+          var name = parse_tree_pkg.token_text(id_token, 0, "parse_tree.adb:1510");
           int name_first = id_token.start;
           int name_last = id_token.finish;
-          var name = new byte[Math.Max(name_last - name_first + 1, 0)];
-          Array.Copy(_chars, name_first - 1, name, 0, name.Length);
           var _msg = system.string_ops_pkg.str_concat(name, name_first, name_last, new byte[]{32, 115, 104, 111, 117, 108, 100, 32, 110, 111, 116, 32, 104, 97, 118, 101, 32, 91, 93}, 1, 19);
           ada.exceptions_pkg.raise_exception_always(typeof(runtime_error), _msg, 1, _msg.Length);
         } else {
@@ -421,13 +409,9 @@ public class expr_output : output {
           if (!(expon_node is id_expon)) throw new mgnat.adalib.constraint_error("parse_tree.adb:1512");
           id_token = ((id_expon)expon_node).id;
           try {
-            byte[] _chars = lexer_pkg.get_text();
-            if (id_token == null) throw new mgnat.adalib.constraint_error("parse_tree.adb:1513");
-            if (id_token.finish >= id_token.start) if (id_token.start < 1 || id_token.finish > _chars.Length) throw new mgnat.adalib.constraint_error("parse_tree.adb:1513");
+            var name = parse_tree_pkg.token_text(id_token, 0, "parse_tree.adb:1513");
             int name_first = id_token.start;
             int name_last = id_token.finish;
-            var name = new byte[Math.Max(name_last - name_first + 1, 0)];
-            Array.Copy(_chars, name_first - 1, name, 0, name.Length);
             // The name is upper-cased, so callers receive the same string however the student
             // wrote the variable.
             string _ir34 = mgnat.adalib.GNAT_libc.to_string_with_null(ada.characters.handling_pkg.to_upper__2(name, name_first, name_last));

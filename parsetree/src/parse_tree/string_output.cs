@@ -23,19 +23,6 @@ return _result;
 }
 public override parseable _deep_clone() { return _deep_copy(null,this); }
 
-//  Bytes of the token's text in the lexer buffer, less trim characters at each end.
-private static byte[] token_text( lexer.token t, int trim, string check )
-{
-     byte[] text = lexer_pkg.get_text();
-     if (t == null) throw new mgnat.adalib.constraint_error(check);
-     int first = t.start + trim;
-     int last = t.finish - trim;
-     if (last >= first && (first < 1 || last > text.Length))
-          throw new mgnat.adalib.constraint_error(check);
-     byte[] slice = new byte[Math.Max(last - first + 1, 0)];
-     Array.Copy(text, first - 1, slice, 0, slice.Length);
-     return slice;
-}
 
 #region execute 
 //  Writes the literal, without its quotes, to the console.
@@ -46,7 +33,7 @@ public static void execute( string_output b ) {
                {
                     lexer.token text = b.str;
                     string name = mgnat.adalib.GNAT_libc.to_string_with_null(
-                         parse_tree_pkg.dequote(token_text(text, 1, "parse_tree.adb:1577"), text.start + 1, text.finish - 1));
+                         parse_tree_pkg.dequote(parse_tree_pkg.token_text(text, 1, "parse_tree.adb:1577"), text.start + 1, text.finish - 1));
                     if (b.new_line)
                          raptor.Runtime.consoleWriteln(name);
                     else
@@ -85,7 +72,7 @@ public static void emit_code( string_output b, generate_interface.typ gen, int g
                     if (genF > 0)
                          throw new mgnat.adalib.program_error("parse_tree.adb:3069");
                     gen.Output_Start( b.new_line, true );
-                    byte[] literal = token_text(text, 1, "parse_tree.adb:3071");
+                    byte[] literal = parse_tree_pkg.token_text(text, 1, "parse_tree.adb:3071");
                     gen.Emit_Load_String_Const(mgnat.adalib.GNAT_libc.to_string_with_null(
                          parse_tree_pkg.dequote(literal, text.start + 1, text.finish - 1)));
                     gen.Output_Past_Expr( b.new_line, true );
@@ -125,7 +112,7 @@ public static string get_string( string_output b )
      c = b.str;
      try {
           string result = mgnat.adalib.GNAT_libc.to_string_with_null(
-               parse_tree_pkg.dequote(token_text(c, 1, "parse_tree.adb:1589"), c.start + 1, c.finish - 1));
+               parse_tree_pkg.dequote(parse_tree_pkg.token_text(c, 1, "parse_tree.adb:1589"), c.start + 1, c.finish - 1));
           parse_tree_pkg.get_string_B934b__clean(__AR_SL);
           return result;
      } catch(Exception ex2) {
